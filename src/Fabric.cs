@@ -1,0 +1,125 @@
+using Fable.Core;
+using Fable.React;
+using Microsoft.FSharp.Collections;
+using Microsoft.FSharp.Core;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using static Fable.FluentUI.Styling;
+
+namespace Fable.FluentUI
+{
+    public static class Fabric
+    {
+        /// <summary>
+        /// Props are merged as soon as this is called, before any children are supplied. The
+        /// returned function always throws on .NET, so only the compiled JavaScript can render the
+        /// container.
+        /// </summary>
+        public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> fabric(FSharpList<IFabricProps> props)
+        {
+            var p = IFabricProps.p(props);
+            return FSharpFunc<IEnumerable<ReactElement>, ReactElement>.FromConverter(children =>
+            {
+                throw new Exception("Cannot import React components in .NET");
+            });
+        }
+
+        [Serializable]
+        [DebuggerDisplay("{__DebugDisplay(),nq}")]
+        public sealed class IFabricProps : IEquatable<IFabricProps>, System.Collections.IStructuralEquatable, IHTMLProp
+        {
+            public static IFabricProps NewProps(FSharpList<IHTMLProp> item) => new IFabricProps(item);
+            internal readonly FSharpList<IHTMLProp> item;
+
+            internal IFabricProps(FSharpList<IHTMLProp> item)
+            {
+                this.item = item;
+            }
+            public FSharpList<IHTMLProp> Item => item;
+            /// <summary>
+            /// There is a single case, so the tag is always 0.
+            /// </summary>
+            public int Tag => 0;
+
+            internal object __DebugDisplay() => ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<IFabricProps, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
+            public override string ToString() => ExtraTopLevelOperators.PrintFormatToString(new PrintfFormat<FSharpFunc<IFabricProps, string>, Unit, string, string, IFabricProps>("%+A")).Invoke(this);
+
+            public int GetHashCode(System.Collections.IEqualityComparer comp)
+            {
+                if (this != null)
+                {
+                    var s = 0;
+                    var t = this;
+                    s = 0;
+                    // With s fixed at 0 both shift terms are 0, so the result is the list's hash
+                    // plus -1640531527, wrapping on overflow.
+                    s = -1640531527 + (t.item.GetHashCode(comp) + (s << 6) + (s >> 2));
+                    return s;
+                }
+                return 0;
+            }
+
+            public sealed override int GetHashCode() => GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+
+            public bool Equals(object obj, System.Collections.IEqualityComparer comp)
+            {
+                if (this != null)
+                {
+                    // Anything that is not an IFabricProps, including null, compares unequal.
+                    var s = obj as IFabricProps;
+                    if ((object)s != null)
+                    {
+                        var t = this;
+                        var x = s;
+                        var @as = t.item;
+                        var by = x.item;
+                        return @as.Equals((object)by, comp);
+                    }
+                    return false;
+                }
+                return !(obj != null);
+            }
+
+            public static object p(FSharpList<IFabricProps> props)
+            {
+                // Each item list is appended in the order given, so props keep their order. Two
+                // entries holding one and two props give a three-element list.
+                var s = ListModule.Fold(
+                    FSharpFunc<FSharpList<IHTMLProp>, FSharpFunc<IFabricProps, FSharpList<IHTMLProp>>>.FromConverter(acc =>
+                        FSharpFunc<IFabricProps, FSharpList<IHTMLProp>>.FromConverter(x => Operators.op_Append(acc, x.item))),
+                    FSharpList<IHTMLProp>.Empty, props);
+                // Union case names become keys with a lowercased first letter. An empty props list
+                // yields an object with no keys.
+                return JsInterop.keyValueList<IHTMLProp>(CaseRules.LowerFirst, s);
+            }
+
+            public bool Equals(IFabricProps obj)
+            {
+                if (this != null)
+                {
+                    if (obj != null)
+                    {
+                        var s = this;
+                        var t = obj;
+                        return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<IHTMLProp>>(s.item,
+                            t.item);
+                    }
+                    return false;
+                }
+                return !(obj != null);
+            }
+
+            public sealed override bool Equals(object obj)
+            {
+                var s = obj as IFabricProps;
+                if ((object)s != null)
+                {
+                    return Equals(s);
+                }
+                return false;
+            }
+
+        }
+    }
+}
