@@ -125,7 +125,7 @@ namespace Fable.FluentUI
             public static ICheckboxProps NewOnChange(FSharpFunc<Tuple<object, bool>, Unit> item) => new OnChange(item);
             public bool IsOnChange => Tag == 7;
 
-            public static ICheckboxProps NewStyles(StyleSource<object> item) => new Styles(item);
+            public static ICheckboxProps NewStyles(StyleSet<object> item) => new Styles(item);
             public bool IsStyles => Tag == 8;
 
             public static object p(FSharpList<ICheckboxProps> props)
@@ -245,14 +245,14 @@ namespace Fable.FluentUI
 
             public class Styles : ICheckboxProps
             {
-                internal readonly StyleSource<object> item;
+                internal readonly StyleSet<object> item;
 
-                internal Styles(StyleSource<object> item) : base(8)
+                internal Styles(StyleSet<object> item) : base(8)
                 {
                     this.item = item;
                 }
 
-                public StyleSource<object> Item => item;
+                public StyleSet<object> Item => item;
             }
         }
     }

@@ -5,7 +5,6 @@ using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
 using Fable.Core;
 using Fable.React;
-using Fable.FluentUI.Fable.Helpers;
 
 namespace Fable.FluentUI
 {

@@ -104,7 +104,7 @@ namespace Fable.FluentUI
             }
 
             [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
-            public static Callout.ICalloutProps NewTheme(theme.ITheme item)
+            public static Callout.ICalloutProps NewTheme(ITheme item)
             {
                 return new Callout.ICalloutProps.Theme(item);
             }
@@ -577,15 +577,15 @@ namespace Fable.FluentUI
             public class Theme : Callout.ICalloutProps
             {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                internal readonly theme.ITheme item;
+                internal readonly ITheme item;
                 [DebuggerNonUserCode()]
-                internal Theme(theme.ITheme item) : base(3)
+                internal Theme(ITheme item) : base(3)
                 {
                     this.item = item;
                 }
 
                 [DebuggerNonUserCode(), CompilationMapping(SourceConstructFlags.Field, 3, 0)]
-                public theme.ITheme Item
+                public ITheme Item
                 {
                     [DebuggerNonUserCode()]
                     get
@@ -1145,7 +1145,7 @@ namespace Fable.FluentUI
                 }
 
                 [CompilationMapping(SourceConstructFlags.Field, 3, 0), DebuggerNonUserCode()]
-                public theme.ITheme Item
+                public ITheme Item
                 {
                     [DebuggerNonUserCode()]
                     get

@@ -175,7 +175,7 @@ public static class SpinButton
         public static ISpinButtonProps NewStep(double item) => new Step(item);
         public bool IsStep => Tag == 18;
 
-        public static ISpinButtonProps NewStyles(IStyleSet<object> item) => new Styles(item);
+        public static ISpinButtonProps NewStyles(StyleSet<object> item) => new Styles(item);
         public bool IsStyles => Tag == 19;
 
         public static ISpinButtonProps NewTheme(ITheme item) => new Theme(item);
@@ -325,9 +325,9 @@ public static class SpinButton
         
         public class Styles : ISpinButtonProps
         {
-            internal readonly IStyleSet<object> item;
-            internal Styles(IStyleSet<object> item) : base(19) { this.item = item; }
-            public IStyleSet<object> Item => item;
+            internal readonly StyleSet<object> item;
+            internal Styles(StyleSet<object> item) : base(19) { this.item = item; }
+            public StyleSet<object> Item => item;
         }
         
         public class Theme : ISpinButtonProps

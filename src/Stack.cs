@@ -123,7 +123,7 @@ namespace Fable.FluentUI {
         }
       }
       [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 6)]
-      public static Stack.IStackProps NewStyles(rj<object> item) {
+      public static Stack.IStackProps NewStyles(StyleSet<object> item) {
         return new Stack.IStackProps.Styles(item);
       }
       [System.Diagnostics.DebuggerNonUserCode]
@@ -286,7 +286,7 @@ namespace Fable.FluentUI {
           case 6: {
             var styles = (Stack.IStackProps.Styles)this;
             s = 6;
-            s = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<rj<object>>(comp, styles.item) + ((s << 6) + (s >> 2)));
+            s = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<StyleSet<object>>(comp, styles.item) + ((s << 6) + (s >> 2)));
             return s;
           }
           case 7: {
@@ -339,7 +339,7 @@ namespace Fable.FluentUI {
                 // Ordinal string comparison, null-tolerant on both sides.
                 return System.String.Equals(((Stack.IStackProps.GapStr)this).item, ((Stack.IStackProps.GapStr)other).item);
               case 6:
-                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<rj<object>>(comp, ((Stack.IStackProps.Styles)this).item, ((Stack.IStackProps.Styles)other).item);
+                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<StyleSet<object>>(comp, ((Stack.IStackProps.Styles)this).item, ((Stack.IStackProps.Styles)other).item);
               case 7:
                 return ((Stack.IStackProps.MaxHeight)this).item == ((Stack.IStackProps.MaxHeight)other).item;
               case 8:
@@ -391,7 +391,7 @@ namespace Fable.FluentUI {
               case 5:
                 return System.String.Equals(((Stack.IStackProps.GapStr)this).item, ((Stack.IStackProps.GapStr)obj).item);
               case 6:
-                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<rj<object>>(((Stack.IStackProps.Styles)this).item, ((Stack.IStackProps.Styles)obj).item);
+                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<StyleSet<object>>(((Stack.IStackProps.Styles)this).item, ((Stack.IStackProps.Styles)obj).item);
               case 7:
                 return ((Stack.IStackProps.MaxHeight)this).item == ((Stack.IStackProps.MaxHeight)obj).item;
               case 8:
@@ -527,14 +527,14 @@ namespace Fable.FluentUI {
       [System.Diagnostics.DebuggerDisplay("{__DebugDisplay(),nq}")]
       public class Styles : Stack.IStackProps {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        internal readonly rj<object> item;
+        internal readonly StyleSet<object> item;
         [System.Diagnostics.DebuggerNonUserCode]
-        internal Styles(rj<object> item) : base(6) {
+        internal Styles(StyleSet<object> item) : base(6) {
           this.item = item;
         }
         [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field, 6, 0)]
         [System.Diagnostics.DebuggerNonUserCode]
-        public rj<object> Item {
+        public StyleSet<object> Item {
           [System.Diagnostics.DebuggerNonUserCode]
           get {
             return item;
@@ -700,7 +700,7 @@ namespace Fable.FluentUI {
         }
         [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field, 6, 0)]
         [System.Diagnostics.DebuggerNonUserCode]
-        public rj<object> Item {
+        public StyleSet<object> Item {
           [System.Diagnostics.DebuggerNonUserCode]
           get {
             return _obj.item;

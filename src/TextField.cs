@@ -96,7 +96,7 @@ namespace Fable.FluentUI
             public static ITextFieldProps NewDeferredValidationTime(int item) { return new DeferredValidationTime(item); }
             public bool IsDeferredValidationTime { get { return Tag == 18; } }
 
-            public static ITextFieldProps NewIconProps(IconSpec<string> item) { return new IconProps(item); }
+            public static ITextFieldProps NewIconProps(CommandBar.IconProps<string> item) { return new IconProps(item); }
             public bool IsIconProps { get { return Tag == 19; } }
 
             public static ITextFieldProps NewMask(string item) { return new Mask(item); }
@@ -123,7 +123,7 @@ namespace Fable.FluentUI
             public static ITextFieldProps NewValidateOnFocusOut(bool item) { return new ValidateOnFocusOut(item); }
             public bool IsValidateOnFocusOut { get { return Tag == 27; } }
 
-            public static ITextFieldProps NewStyles(StyleSpec<object> item) { return new Styles(item); }
+            public static ITextFieldProps NewStyles(StyleSet<object> item) { return new Styles(item); }
             public bool IsStyles { get { return Tag == 28; } }
 
             /// <summary>
@@ -281,9 +281,9 @@ namespace Fable.FluentUI
 
             public class IconProps : ITextFieldProps
             {
-                internal readonly IconSpec<string> item;
-                internal IconProps(IconSpec<string> item) : base(19) { this.item = item; }
-                public IconSpec<string> Item { get { return item; } }
+                internal readonly CommandBar.IconProps<string> item;
+                internal IconProps(CommandBar.IconProps<string> item) : base(19) { this.item = item; }
+                public CommandBar.IconProps<string> Item { get { return item; } }
             }
 
             public class Mask : ITextFieldProps
@@ -344,9 +344,9 @@ namespace Fable.FluentUI
 
             public class Styles : ITextFieldProps
             {
-                internal readonly StyleSpec<object> item;
-                internal Styles(StyleSpec<object> item) : base(28) { this.item = item; }
-                public StyleSpec<object> Item { get { return item; } }
+                internal readonly StyleSet<object> item;
+                internal Styles(StyleSet<object> item) : base(28) { this.item = item; }
+                public StyleSet<object> Item { get { return item; } }
             }
         }
 

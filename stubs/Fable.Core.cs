@@ -1,0 +1,65 @@
+// Stand-in for the part of Fable.Core's JS interop that the library calls. The served Fable.Core
+// package holds only dummies on .NET that throw; the real work is done by the Fable compiler,
+// which this machine lacks. keyValueList builds the props object here for real, as a dictionary.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Microsoft.FSharp.Core;
+
+namespace Fable.Core
+{
+    public enum CaseRules
+    {
+        None,
+        LowerFirst
+    }
+
+    /// <summary>Marks a union whose cases are emitted as strings; it changes nothing on .NET.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class StringEnumAttribute : Attribute
+    {
+        public StringEnumAttribute()
+        {
+        }
+
+        public StringEnumAttribute(CaseRules caseRules)
+        {
+        }
+    }
+
+    public static class JsInterop
+    {
+        /// <summary>
+        /// One key per union case in the list: the CompiledName of the case where it has one,
+        /// else its name under the rule; the value is the case's field, or true for a fieldless
+        /// case. A later entry with the same key replaces the earlier value.
+        /// </summary>
+        public static object keyValueList<T>(CaseRules caseRule, IEnumerable<T> values)
+        {
+            var obj = new Dictionary<string, object>();
+            foreach (var value in values)
+            {
+                var type = value.GetType();
+                var fieldless = type.DeclaringType != type.BaseType;
+                var member = fieldless
+                    ? type.GetProperties(BindingFlags.Public | BindingFlags.Static)
+                        .First(p => p.PropertyType == type && ReferenceEquals(p.GetValue(null), value))
+                    : (MemberInfo)type.BaseType.GetMethod("New" + type.Name, BindingFlags.Public | BindingFlags.Static);
+                var compiledName = (fieldless ? ((PropertyInfo)member).GetMethod : member)
+                    ?.GetCustomAttribute<CompiledNameAttribute>()?.CompiledName;
+                var name = fieldless ? member.Name : type.Name;
+                var key = compiledName
+                    ?? (caseRule == CaseRules.LowerFirst ? char.ToLowerInvariant(name[0]) + name.Substring(1) : name);
+                obj[key] = fieldless ? true : type.GetProperty("Item").GetValue(value);
+            }
+            return obj;
+        }
+
+        /// <summary>There is no JavaScript module to import from on .NET.</summary>
+        public static T importMember<T>(string path)
+        {
+            throw new Exception("Cannot import members of JavaScript modules in .NET: " + path);
+        }
+    }
+}
