@@ -31,6 +31,15 @@ namespace Fable.FluentUI
         }
 
         /// <summary>
+        /// Folds the options at once; the returned function throws on .NET when applied.
+        /// </summary>
+        public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> icon(FSharpList<IIconProps> props)
+        {
+            object p = IconsModule.p(props);
+            return IconImport.Instance;
+        }
+
+        /// <summary>
         /// With StringEnum, Fable emits each case as a plain string, lower-cased by default, so
         /// Default is "default" and Image is "image". The tag and comparison members below only
         /// apply on .NET.

@@ -353,6 +353,15 @@ namespace Fable.FluentUI
         }
 
         /// <summary>
+        /// Folds the options at once; the returned function throws on .NET when applied.
+        /// </summary>
+        public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> panel(FSharpList<IPanelProps> props)
+        {
+            object p = IPanelProps.p(props);
+            return PanelImport.Instance;
+        }
+
+        /// <summary>
         /// Stands in for the imported component when running on .NET. It has no .NET rendering, so
         /// every call throws. The panel renders only in the JavaScript build.
         /// </summary>
