@@ -21,6 +21,7 @@ namespace Fable.FluentUI
         }
 
         [Serializable]
+        [CompilationMapping(SourceConstructFlags.SumType)]
         public abstract class ICommandBarProps : IHTMLProp
         {
             /// <summary>
@@ -40,24 +41,31 @@ namespace Fable.FluentUI
 
             public int Tag => _tag;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
             public static ICommandBarProps NewProps(FSharpList<IHTMLProp> item) => new Props(item);
             public bool IsProps => Tag == 0;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
             public static ICommandBarProps NewClassName(string item) => new ClassName(item);
             public bool IsClassName => Tag == 1;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
             public static ICommandBarProps NewFarItems(ICommandBarItemProps[] item) => new FarItems(item);
             public bool IsFarItems => Tag == 2;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
             public static ICommandBarProps NewItems(ICommandBarItemProps[] item) => new Items(item);
             public bool IsItems => Tag == 3;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
             public static ICommandBarProps NewOverflowItems(ICommandBarItemProps[] item) => new OverflowItems(item);
             public bool IsOverflowItems => Tag == 4;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
             public static ICommandBarProps NewStyles(object item) => new Styles(item);
             public bool IsStyles => Tag == 5;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 6)]
             public static ICommandBarProps NewTheme(ITheme item) => new Theme(item);
             public bool IsTheme => Tag == 6;
 
@@ -105,6 +113,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
                 public FSharpList<IHTMLProp> Item => item;
             }
 
@@ -118,6 +127,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
                 public string Item => item;
             }
 
@@ -131,6 +141,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
                 public ICommandBarItemProps[] Item => item;
             }
 
@@ -144,6 +155,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 3, 0)]
                 public ICommandBarItemProps[] Item => item;
             }
 
@@ -157,6 +169,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 4, 0)]
                 public ICommandBarItemProps[] Item => item;
             }
 
@@ -170,6 +183,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 5, 0)]
                 public object Item => item;
             }
 
@@ -183,6 +197,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 6, 0)]
                 public ITheme Item => item;
             }
         }
@@ -192,6 +207,7 @@ namespace Fable.FluentUI
         /// exposed through getters.
         /// </summary>
         [Serializable]
+        [CompilationMapping(SourceConstructFlags.RecordType)]
         public sealed class ICommandBarItemProps
         {
             internal string keyField;
@@ -218,13 +234,21 @@ namespace Fable.FluentUI
                 onClickField = onClick;
             }
 
+            [CompilationMapping(SourceConstructFlags.Field, 0)]
             public string key => keyField;
+            [CompilationMapping(SourceConstructFlags.Field, 1)]
             public string name => nameField;
+            [CompilationMapping(SourceConstructFlags.Field, 2)]
             public string cacheKey => cacheKeyField;
+            [CompilationMapping(SourceConstructFlags.Field, 3)]
             public IconProps<string> iconProps => iconPropsField;
+            [CompilationMapping(SourceConstructFlags.Field, 4)]
             public bool split => splitField;
+            [CompilationMapping(SourceConstructFlags.Field, 5)]
             public bool disabled => disabledField;
+            [CompilationMapping(SourceConstructFlags.Field, 6)]
             public bool iconOnly => iconOnlyField;
+            [CompilationMapping(SourceConstructFlags.Field, 7)]
             public FSharpFunc<Unit, Unit> onClick => onClickField;
 
             public override string ToString()

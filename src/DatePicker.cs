@@ -47,6 +47,7 @@ namespace Fable.FluentUI {
         /// by its Tag, not by its runtime type.
         /// </summary>
         [Serializable]
+        [CompilationMapping(SourceConstructFlags.SumType)]
         public abstract class IDatePickerProps : Fable.React.IHTMLProp {
             /// <summary>
             /// Each case passes its fixed tag to the base constructor, and p only recognises Props
@@ -116,48 +117,56 @@ namespace Fable.FluentUI {
                 /// becoming a key of its own.
                 /// </summary>
                 internal Props(FSharpList<Fable.React.IHTMLProp> Item) : base(0) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
                 public FSharpList<Fable.React.IHTMLProp> Item => this.item;
             }
             [Serializable]
             public class Placeholder : IDatePickerProps {
                 internal readonly string item;
                 internal Placeholder(string Item) : base(1) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
                 public string Item => this.item;
             }
             [Serializable]
             public class AllFocusable : IDatePickerProps {
                 internal readonly bool item;
                 internal AllFocusable(bool Item) : base(2) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
             public class AllowTextInput : IDatePickerProps {
                 internal readonly bool item;
                 internal AllowTextInput(bool Item) : base(3) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 3, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
             public class Borderless : IDatePickerProps {
                 internal readonly bool item;
                 internal Borderless(bool Item) : base(4) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 4, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
             public class ClassName : IDatePickerProps {
                 internal readonly string item;
                 internal ClassName(string Item) : base(5) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 5, 0)]
                 public string Item => this.item;
             }
             [Serializable]
             public class DisabledAutoFocus : IDatePickerProps {
                 internal readonly bool item;
                 internal DisabledAutoFocus(bool Item) : base(6) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 6, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
             public class Disabled : IDatePickerProps {
                 internal readonly bool item;
                 internal Disabled(bool Item) : base(7) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 7, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -168,12 +177,14 @@ namespace Fable.FluentUI {
                 /// </summary>
                 internal readonly FSharpFunc<DateTime, string> item;
                 internal FormatDate(FSharpFunc<DateTime, string> Item) : base(8) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 8, 0)]
                 public FSharpFunc<DateTime, string> Item => this.item;
             }
             [Serializable]
             public class FirstDayOfWeek : IDatePickerProps {
                 internal readonly DayOfWeek item;
                 internal FirstDayOfWeek(DayOfWeek Item) : base(9) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 9, 0)]
                 public DayOfWeek Item => this.item;
             }
             [Serializable]
@@ -183,12 +194,14 @@ namespace Fable.FluentUI {
                 /// </summary>
                 internal readonly int item;
                 internal FirstWeekOfYear(int Item) : base(10) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 10, 0)]
                 public int Item => this.item;
             }
             [Serializable]
             public class HighlightCurrentMonth : IDatePickerProps {
                 internal readonly bool item;
                 internal HighlightCurrentMonth(bool Item) : base(11) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 11, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -197,6 +210,7 @@ namespace Fable.FluentUI {
 
                 internal HighlightSelectedMonth(bool Item) : base(12) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 12, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -205,6 +219,7 @@ namespace Fable.FluentUI {
 
                 internal InitialPickerDate(DateTime Item) : base(13) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 13, 0)]
                 public DateTime Item => this.item;
             }
             [Serializable]
@@ -213,6 +228,7 @@ namespace Fable.FluentUI {
 
                 internal IsMonthPickerVisible(bool Item) : base(14) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 14, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -221,6 +237,7 @@ namespace Fable.FluentUI {
 
                 internal IsRequired(bool Item) : base(15) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 15, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -229,6 +246,7 @@ namespace Fable.FluentUI {
 
                 internal Label(string Item) : base(16) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 16, 0)]
                 public string Item => this.item;
             }
             [Serializable]
@@ -237,6 +255,7 @@ namespace Fable.FluentUI {
 
                 internal MaxDate(DateTime Item) : base(17) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 17, 0)]
                 public DateTime Item => this.item;
             }
             [Serializable]
@@ -245,6 +264,7 @@ namespace Fable.FluentUI {
 
                 internal MinDate(DateTime Item) : base(18) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 18, 0)]
                 public DateTime Item => this.item;
             }
             [Serializable]
@@ -253,6 +273,7 @@ namespace Fable.FluentUI {
 
                 internal OnAfterMenuDismiss(FSharpFunc<Unit, Unit> Item) : base(19) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 19, 0)]
                 public FSharpFunc<Unit, Unit> Item => this.item;
             }
             [Serializable]
@@ -265,6 +286,7 @@ namespace Fable.FluentUI {
 
                 internal OnSelectDate(FSharpFunc<FSharpOption<DateTime>, Unit> Item) : base(20) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 20, 0)]
                 public FSharpFunc<FSharpOption<DateTime>, Unit> Item => this.item;
             }
             [Serializable]
@@ -277,6 +299,7 @@ namespace Fable.FluentUI {
 
                 internal ParseDateFromString(FSharpFunc<string, FSharpOption<DateTime>> Item) : base(21) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 21, 0)]
                 public FSharpFunc<string, FSharpOption<DateTime>> Item => this.item;
             }
             [Serializable]
@@ -285,6 +308,7 @@ namespace Fable.FluentUI {
 
                 internal ShowClosebutton(bool Item) : base(22) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 22, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -293,6 +317,7 @@ namespace Fable.FluentUI {
 
                 internal ShowGoToToday(bool Item) : base(23) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 23, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -301,6 +326,7 @@ namespace Fable.FluentUI {
 
                 internal ShowMonthPickerAsOverlay(bool Item) : base(24) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 24, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -309,6 +335,7 @@ namespace Fable.FluentUI {
 
                 internal ShowWeekNumbers(bool Item) : base(25) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 25, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -321,6 +348,7 @@ namespace Fable.FluentUI {
 
                 internal Styles(StyleSet<object> Item) : base(26) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 26, 0)]
                 public StyleSet<object> Item => this.item;
             }
             [Serializable]
@@ -329,6 +357,7 @@ namespace Fable.FluentUI {
 
                 internal Style(object Item) : base(27) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 27, 0)]
                 public object Item => this.item;
             }
             [Serializable]
@@ -337,6 +366,7 @@ namespace Fable.FluentUI {
 
                 internal TabIndex(int Item) : base(28) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 28, 0)]
                 public int Item => this.item;
             }
             /// <summary>
@@ -349,6 +379,7 @@ namespace Fable.FluentUI {
 
                 internal TextField(FSharpList<Fable.FluentUI.TextField.ITextFieldProps> Item) : base(29) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 29, 0)]
                 public FSharpList<Fable.FluentUI.TextField.ITextFieldProps> Item => this.item;
             }
             [Serializable]
@@ -361,6 +392,7 @@ namespace Fable.FluentUI {
 
                 internal OnValidate(FSharpFunc<string, string> Item) : base(30) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 30, 0)]
                 public FSharpFunc<string, string> Item => this.item;
             }
             [Serializable]
@@ -369,6 +401,7 @@ namespace Fable.FluentUI {
 
                 internal Theme(ITheme Item) : base(31) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 31, 0)]
                 public ITheme Item => this.item;
             }
             [Serializable]
@@ -379,6 +412,7 @@ namespace Fable.FluentUI {
                 /// </summary>
                 internal readonly FSharpOption<DateTime> item;
                 internal Today(FSharpOption<DateTime> Item) : base(32) => item = Item;
+                [CompilationMapping(SourceConstructFlags.Field, 32, 0)]
                 public FSharpOption<DateTime> Item => this.item;
             }
             [Serializable]
@@ -387,6 +421,7 @@ namespace Fable.FluentUI {
 
                 internal Underlined(bool Item) : base(33) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 33, 0)]
                 public bool Item => this.item;
             }
             [Serializable]
@@ -398,6 +433,7 @@ namespace Fable.FluentUI {
 
                 internal Value(FSharpOption<DateTime> Item) : base(34) => item = Item;
 
+                [CompilationMapping(SourceConstructFlags.Field, 34, 0)]
                 public FSharpOption<DateTime> Item => this.item;
             }
 
@@ -405,6 +441,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Props Css
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
             public static IDatePickerProps NewProps(FSharpList<Fable.React.IHTMLProp> item) => new Props(item);
             /// <summary>
             /// Returns if Css underlying union case is Props
@@ -415,6 +452,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop placeholder
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
             public static IDatePickerProps NewPlaceholder(string item) => new Placeholder(item);
             /// <summary>
             /// Returns if Css underlying union case is Placeholder
@@ -425,6 +463,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop allFocusable
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
             public static IDatePickerProps NewAllFocusable(bool item) => new AllFocusable(item);
             /// <summary>
             /// Returns if Css underlying union case is AllFocusable
@@ -435,6 +474,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop allowTextInput
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
             public static IDatePickerProps NewAllowTextInput(bool item) => new AllowTextInput(item);
             /// <summary>
             /// Returns if Css underlying union case is AllowTextInput
@@ -445,6 +485,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Property borderless
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
             public static IDatePickerProps NewBorderless(bool item) => new Borderless(item);
             /// <summary>
             /// Returns if Css underlying union case is Borderless
@@ -455,6 +496,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop className
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
             public static IDatePickerProps NewClassName(string item) => new ClassName(item);
             /// <summary>
             /// Returns if Css underlying union case is ClassName
@@ -465,6 +507,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop disabledAutoFocus
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 6)]
             public static IDatePickerProps NewDisabledAutoFocus(bool item) => new DisabledAutoFocus(item);
             /// <summary>
             /// Returns if Css underlying union case is DisabledAutoFocus
@@ -475,6 +518,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Property disabled
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 7)]
             public static IDatePickerProps NewDisabled(bool item) => new Disabled(item);
             /// <summary>
             /// Returns if Css underlying union case is Disabled
@@ -485,6 +529,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css formatDate
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 8)]
             public static IDatePickerProps NewFormatDate(FSharpFunc<DateTime, string> item) => new FormatDate(item);
             /// <summary>
             /// Returns if Css underlying union case is FormatDate
@@ -495,6 +540,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Property firstDayOfWeek
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 9)]
             public static IDatePickerProps NewFirstDayOfWeek(DayOfWeek item) => new FirstDayOfWeek(item);
             /// <summary>
             /// Returns if Css underlying union case is FirstDayOfWeek
@@ -505,6 +551,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop firstWeekOfYear
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 10)]
             public static IDatePickerProps NewFirstWeekOfYear(int item) => new FirstWeekOfYear(item);
             /// <summary>
             /// Returns if Css underlying union case is FirstWeekOfYear
@@ -515,6 +562,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css highlightCurrentMonth
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 11)]
             public static IDatePickerProps NewHighlightCurrentMonth(bool item) => new HighlightCurrentMonth(item);
             /// <summary>
             /// Returns if Css underlying union case is HighlightCurrentMonth
@@ -525,6 +573,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css highlightSelectedMonth
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 12)]
             public static IDatePickerProps NewHighlightSelectedMonth(bool item) => new HighlightSelectedMonth(item);
             /// <summary>
             /// Returns if Css underlying union case is HighlightSelectedMonth
@@ -535,6 +584,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop initialPickerDate
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 13)]
             public static IDatePickerProps NewInitialPickerDate(DateTime item) => new InitialPickerDate(item);
             /// <summary>
             /// Returns if Css underlying union case is InitialPickerDate
@@ -545,6 +595,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop isMonthPickerVisible
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 14)]
             public static IDatePickerProps NewIsMonthPickerVisible(bool item) => new IsMonthPickerVisible(item);
             /// <summary>
             /// Returns if Css underlying union case is IsMonthPickerVisible
@@ -555,6 +606,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop isRequired
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 15)]
             public static IDatePickerProps NewIsRequired(bool item) => new IsRequired(item);
             /// <summary>
             /// Returns if Css underlying union case is IsRequired
@@ -565,6 +617,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop label
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 16)]
             public static IDatePickerProps NewLabel(string item) => new Label(item);
             /// <summary>
             /// Returns if Css underlying union case is Label
@@ -575,6 +628,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Property maxDate
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 17)]
             public static IDatePickerProps NewMaxDate(DateTime item) => new MaxDate(item);
             /// <summary>
             /// Returns if Css underlying union case is MaxDate
@@ -585,6 +639,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Property minDate
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 18)]
             public static IDatePickerProps NewMinDate(DateTime item) => new MinDate(item);
             /// <summary>
             /// Returns if Css underlying union case is MinDate
@@ -595,6 +650,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop onAfterMenuDismiss
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 19)]
             public static IDatePickerProps NewOnAfterMenuDismiss(FSharpFunc<Unit, Unit> item) => new OnAfterMenuDismiss(item);
             /// <summary>
             /// Returns if Css underlying union case is OnAfterMenuDismiss
@@ -605,6 +661,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css onSelectDate
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 20)]
             public static IDatePickerProps NewOnSelectDate(FSharpFunc<FSharpOption<DateTime>, Unit> item) => new OnSelectDate(item);
             /// <summary>
             /// Returns if Css underlying union case is OnSelectDate
@@ -615,6 +672,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css parseDateFromString
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 21)]
             public static IDatePickerProps NewParseDateFromString(FSharpFunc<string, FSharpOption<DateTime>> item) => new ParseDateFromString(item);
             /// <summary>
             /// Returns if Css underlying union case is ParseDateFromString
@@ -625,6 +683,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop showClosebutton
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 22)]
             public static IDatePickerProps NewShowClosebutton(bool item) => new ShowClosebutton(item);
             /// <summary>
             /// Returns if Css underlying union case is ShowClosebutton
@@ -635,6 +694,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop showGoToToday
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 23)]
             public static IDatePickerProps NewShowGoToToday(bool item) => new ShowGoToToday(item);
             /// <summary>
             /// Returns if Css underlying union case is ShowGoToToday
@@ -645,6 +705,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop showMonthPickerAsOverlay
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 24)]
             public static IDatePickerProps NewShowMonthPickerAsOverlay(bool item) => new ShowMonthPickerAsOverlay(item);
             /// <summary>
             /// Returns if Css underlying union case is ShowMonthPickerAsOverlay
@@ -655,6 +716,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Property showWeekNumbers
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 25)]
             public static IDatePickerProps NewShowWeekNumbers(bool item) => new ShowWeekNumbers(item);
             /// <summary>
             /// Returns if Css underlying union case is ShowWeekNumbers
@@ -665,6 +727,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Any inline styles you would like applied
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 26)]
             public static IDatePickerProps NewStyles(StyleSet<object> item) => new Styles(item);
             /// <summary>
             /// Returns if Css underlying union case is Styles
@@ -675,6 +738,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Property style
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 27)]
             public static IDatePickerProps NewStyle(object item) => new Style(item);
             /// <summary>
             /// Returns if Css underlying union case is Style
@@ -685,6 +749,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css prop tabIndex
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 28)]
             public static IDatePickerProps NewTabIndex(int item) => new TabIndex(item);
             /// <summary>
             /// Returns if Css underlying union case is TabIndex
@@ -695,6 +760,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Property TextField
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 29)]
             public static IDatePickerProps NewTextField(FSharpList<Fable.FluentUI.TextField.ITextFieldProps> item) => new TextField(item);
             /// <summary>
             /// Returns if Css underlying union case is TextField
@@ -705,6 +771,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Callback for when user input is entered by user in parent text field.
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 30)]
             public static IDatePickerProps NewOnValidate(FSharpFunc<string, string> item) => new OnValidate(item);
             /// <summary>
             /// Returns if Css underlying union case is OnValidate
@@ -715,6 +782,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css CalendarDay Theme setting
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 31)]
             public static IDatePickerProps NewTheme(ITheme item) => new Theme(item);
             /// <summary>
             /// Returns if Css underlying union case is Theme
@@ -725,6 +793,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css current date
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 32)]
             public static IDatePickerProps NewToday(FSharpOption<DateTime> item) => new Today(item);
             /// <summary>
             /// Returns if Css underlying union case is Today
@@ -735,6 +804,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css Property Underlined
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 33)]
             public static IDatePickerProps NewUnderlined(bool item) => new Underlined(item);
             /// <summary>
             /// Returns if Css underlying union case is Underlined
@@ -745,6 +815,7 @@ namespace Fable.FluentUI {
             /// <summary>
             /// Css DatePicker Day to Highlight in the Calendar.
             /// </summary>
+            [CompilationMapping(SourceConstructFlags.UnionCase, 34)]
             public static IDatePickerProps NewValue(FSharpOption<DateTime> item) => new Value(item);
             /// <summary>
             /// Returns if Css underlying union case is Value

@@ -96,6 +96,7 @@ namespace Fable.FluentUI
         /// equality paths depend on these fixed numbers.
         /// </summary>
         [Serializable]
+        [CompilationMapping(SourceConstructFlags.SumType)]
         public abstract class IDocumentCardActivityProps : IEquatable<IDocumentCardActivityProps>, IStructuralEquatable, IHTMLProp
         {
             internal readonly int _tag;
@@ -113,6 +114,7 @@ namespace Fable.FluentUI
                 get { return _tag; }
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
             public static IDocumentCardActivityProps NewProps(FSharpList<IHTMLProp> item)
             {
                 return new Props(item);
@@ -123,6 +125,7 @@ namespace Fable.FluentUI
                 get { return Tag == 0; }
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
             public static IDocumentCardActivityProps NewActivity(string item)
             {
                 return new Activity(item);
@@ -133,6 +136,7 @@ namespace Fable.FluentUI
                 get { return Tag == 1; }
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
             public static IDocumentCardActivityProps NewPeople(PersonRecord<string, string, string>[] item)
             {
                 return new People(item);
@@ -143,6 +147,7 @@ namespace Fable.FluentUI
                 get { return Tag == 2; }
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
             public static IDocumentCardActivityProps NewClassName(string item)
             {
                 return new ClassName(item);
@@ -153,6 +158,7 @@ namespace Fable.FluentUI
                 get { return Tag == 3; }
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
             public static IDocumentCardActivityProps NewStyles(object item)
             {
                 return new Styles(item);
@@ -163,6 +169,7 @@ namespace Fable.FluentUI
                 get { return Tag == 4; }
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
             public static IDocumentCardActivityProps NewTheme(ITheme item)
             {
                 return new Theme(item);
@@ -273,6 +280,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
                 public FSharpList<IHTMLProp> Item
                 {
                     get { return item; }
@@ -289,6 +297,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
                 public string Item
                 {
                     get { return item; }
@@ -305,6 +314,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
                 public PersonRecord<string, string, string>[] Item
                 {
                     get { return item; }
@@ -321,6 +331,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 3, 0)]
                 public string Item
                 {
                     get { return item; }
@@ -337,6 +348,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 4, 0)]
                 public object Item
                 {
                     get { return item; }
@@ -353,6 +365,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 5, 0)]
                 public ITheme Item
                 {
                     get { return item; }

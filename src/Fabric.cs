@@ -27,8 +27,10 @@ namespace Fable.FluentUI
 
         [Serializable]
         [DebuggerDisplay("{__DebugDisplay(),nq}")]
+        [CompilationMapping(SourceConstructFlags.SumType)]
         public sealed class IFabricProps : IEquatable<IFabricProps>, System.Collections.IStructuralEquatable, IHTMLProp
         {
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
             public static IFabricProps NewProps(FSharpList<IHTMLProp> item) => new IFabricProps(item);
             internal readonly FSharpList<IHTMLProp> item;
 
@@ -36,6 +38,7 @@ namespace Fable.FluentUI
             {
                 this.item = item;
             }
+            [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
             public FSharpList<IHTMLProp> Item => item;
             /// <summary>
             /// There is a single case, so the tag is always 0.

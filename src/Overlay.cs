@@ -11,6 +11,7 @@ namespace Fable.FluentUI
     public static class Overlay
     {
         [Serializable]
+        [CompilationMapping(SourceConstructFlags.SumType)]
         public abstract class IOverlayProps : IHTMLProp
         {
             /// <summary>
@@ -31,31 +32,37 @@ namespace Fable.FluentUI
 
             public int Tag { get; private set; }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
             public static IOverlayProps NewProps(FSharpList<IHTMLProp> item)
             {
                 return new Overlay.IOverlayProps.Props(item);
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
             public static IOverlayProps NewClassName(string item)
             {
                 return new Overlay.IOverlayProps.ClassName(item);
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
             public static IOverlayProps NewIsDarkThemed(bool item)
             {
                 return new Overlay.IOverlayProps.IsDarkThemed(item);
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
             public static IOverlayProps NewOnClick(FSharpFunc<Unit, Unit> item)
             {
                 return new Overlay.IOverlayProps.OnClick(item);
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
             public static IOverlayProps NewStyles(object item)
             {
                 return new Overlay.IOverlayProps.Styles(item);
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
             public static IOverlayProps NewTheme(ITheme item)
             {
                 return new Overlay.IOverlayProps.Theme(item);
@@ -87,6 +94,7 @@ namespace Fable.FluentUI
             [Serializable]
             public class Props : IOverlayProps
             {
+                [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
                 public FSharpList<IHTMLProp> Item { get; }
 
                 internal Props(FSharpList<IHTMLProp> item) : base(0)
@@ -98,6 +106,7 @@ namespace Fable.FluentUI
             [Serializable]
             public class ClassName : IOverlayProps
             {
+                [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
                 public string Item { get; }
 
                 internal ClassName(string item) : base(1)
@@ -109,6 +118,7 @@ namespace Fable.FluentUI
             [Serializable]
             public class IsDarkThemed : IOverlayProps
             {
+                [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
                 public bool Item { get; }
 
                 internal IsDarkThemed(bool item) : base(2)
@@ -120,6 +130,7 @@ namespace Fable.FluentUI
             [Serializable]
             public class OnClick : IOverlayProps
             {
+                [CompilationMapping(SourceConstructFlags.Field, 3, 0)]
                 public FSharpFunc<Unit, Unit> Item { get; }
 
                 internal OnClick(FSharpFunc<Unit, Unit> item) : base(3)
@@ -131,6 +142,7 @@ namespace Fable.FluentUI
             [Serializable]
             public class Styles : IOverlayProps
             {
+                [CompilationMapping(SourceConstructFlags.Field, 4, 0)]
                 public object Item { get; }
 
                 internal Styles(object item) : base(4)
@@ -142,6 +154,7 @@ namespace Fable.FluentUI
             [Serializable]
             public class Theme : IOverlayProps
             {
+                [CompilationMapping(SourceConstructFlags.Field, 5, 0)]
                 public ITheme Item { get; }
 
                 internal Theme(ITheme item) : base(5)

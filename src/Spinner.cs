@@ -33,6 +33,7 @@ namespace Fable.FluentUI
         /// </summary>
         [StringEnum(CaseRules.LowerFirst)]
         [System.Diagnostics.DebuggerDisplay("{DebugDisplay(),nq}")]
+        [CompilationMapping(SourceConstructFlags.SumType)]
         public sealed class LabelPosition : IEquatable<LabelPosition>, IStructuralEquatable,
             IComparable<LabelPosition>, IComparable, IStructuralComparable
         {
@@ -52,19 +53,19 @@ namespace Fable.FluentUI
                 this._tag = _tag;
             }
 
-            public static LabelPosition Top => _unique_Top;
+            public static LabelPosition Top { [CompilationMapping(SourceConstructFlags.UnionCase, 0)] get => _unique_Top; }
 
             public bool IsTop => Tag == 0;
 
-            public static LabelPosition Right => _unique_Right;
+            public static LabelPosition Right { [CompilationMapping(SourceConstructFlags.UnionCase, 1)] get => _unique_Right; }
 
             public bool IsRight => Tag == 1;
 
-            public static LabelPosition Bottom => _unique_Bottom;
+            public static LabelPosition Bottom { [CompilationMapping(SourceConstructFlags.UnionCase, 2)] get => _unique_Bottom; }
 
             public bool IsBottom => Tag == 2;
 
-            public static LabelPosition Left => _unique_Left;
+            public static LabelPosition Left { [CompilationMapping(SourceConstructFlags.UnionCase, 3)] get => _unique_Left; }
 
             public bool IsLeft => Tag == 3;
 
@@ -222,6 +223,7 @@ namespace Fable.FluentUI
         /// non-Props cases go straight into the IHTMLProp list built by p.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("{DebugDisplay(),nq}")]
+        [CompilationMapping(SourceConstructFlags.SumType)]
         public abstract class ISpinnerProps : IEquatable<ISpinnerProps>, IStructuralEquatable, IHTMLProp
         {
             public class Props : ISpinnerProps
@@ -232,6 +234,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 0, 0)]
                 public Microsoft.FSharp.Collections.FSharpList<IHTMLProp> Item => item;
             }
 
@@ -243,6 +246,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 1, 0)]
                 public string Item => item;
             }
 
@@ -254,6 +258,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 2, 0)]
                 public string Item => item;
             }
 
@@ -269,6 +274,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 3, 0)]
                 public Spinner.LabelPosition Item => item;
             }
 
@@ -280,6 +286,7 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 4, 0)]
                 public SpinnerSize Item => item;
             }
 
@@ -291,9 +298,11 @@ namespace Fable.FluentUI
                     this.item = item;
                 }
 
+                [CompilationMapping(SourceConstructFlags.Field, 5, 0)]
                 public object Item => item;
             }
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
             public static ISpinnerProps NewProps(Microsoft.FSharp.Collections.FSharpList<IHTMLProp> item)
             {
                 return new Props(item);
@@ -301,6 +310,7 @@ namespace Fable.FluentUI
 
             public bool IsProps => Tag == 0;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
             public static ISpinnerProps NewClassName(string item)
             {
                 return new ClassName(item);
@@ -308,6 +318,7 @@ namespace Fable.FluentUI
 
             public bool IsClassName => Tag == 1;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 2)]
             public static ISpinnerProps NewLabel(string item)
             {
                 return new Label(item);
@@ -315,6 +326,7 @@ namespace Fable.FluentUI
 
             public bool IsLabel => Tag == 2;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 3)]
             public static ISpinnerProps NewLabelPosition(Spinner.LabelPosition item)
             {
                 return new LabelPosition(item);
@@ -322,6 +334,7 @@ namespace Fable.FluentUI
 
             public bool IsLabelPosition => Tag == 3;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 4)]
             public static ISpinnerProps NewSize(SpinnerSize item)
             {
                 return new Size(item);
@@ -329,6 +342,7 @@ namespace Fable.FluentUI
 
             public bool IsSize => Tag == 4;
 
+            [CompilationMapping(SourceConstructFlags.UnionCase, 5)]
             public static ISpinnerProps NewStyles(object item)
             {
                 return new Styles(item);
