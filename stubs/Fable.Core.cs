@@ -41,17 +41,28 @@ namespace Fable.Core
             foreach (var value in values)
             {
                 var type = value.GetType();
-                var fieldless = type.DeclaringType != type.BaseType;
-                var member = fieldless
-                    ? type.GetProperties(BindingFlags.Public | BindingFlags.Static)
-                        .First(p => p.PropertyType == type && ReferenceEquals(p.GetValue(null), value))
-                    : (MemberInfo)type.BaseType.GetMethod("New" + type.Name, BindingFlags.Public | BindingFlags.Static);
-                var compiledName = (fieldless ? ((PropertyInfo)member).GetMethod : member)
-                    ?.GetCustomAttribute<CompiledNameAttribute>()?.CompiledName;
-                var name = fieldless ? member.Name : type.Name;
-                var key = compiledName
+                string name;
+                MethodInfo factory;
+                object item;
+                if (type.DeclaringType == type.BaseType)
+                {
+                    // A case class nested in its union, built by the union's New* factory.
+                    name = type.Name;
+                    factory = type.BaseType.GetMethod("New" + name, BindingFlags.Public | BindingFlags.Static);
+                    item = type.GetProperty("Item").GetValue(value);
+                }
+                else
+                {
+                    // A fieldless case: the one instance that a static property of the union returns.
+                    var property = type.GetProperties(BindingFlags.Public | BindingFlags.Static)
+                        .First(p => p.PropertyType == type && ReferenceEquals(p.GetValue(null), value));
+                    name = property.Name;
+                    factory = property.GetMethod;
+                    item = true;
+                }
+                var key = factory?.GetCustomAttribute<CompiledNameAttribute>()?.CompiledName
                     ?? (caseRule == CaseRules.LowerFirst ? char.ToLowerInvariant(name[0]) + name.Substring(1) : name);
-                obj[key] = fieldless ? true : type.GetProperty("Item").GetValue(value);
+                obj[key] = item;
             }
             return obj;
         }
