@@ -51,6 +51,13 @@ namespace Fable.Core
                     factory = type.BaseType.GetMethod("New" + name, BindingFlags.Public | BindingFlags.Static);
                     item = type.GetProperty("Item").GetValue(value);
                 }
+                else if (type.GetProperty("Item") is PropertyInfo field)
+                {
+                    // A single-case union: the union's own class holds the field, built by its one New* factory.
+                    factory = type.GetMethods(BindingFlags.Public | BindingFlags.Static).First(m => m.Name.StartsWith("New"));
+                    name = factory.Name.Substring(3);
+                    item = field.GetValue(value);
+                }
                 else
                 {
                     // A fieldless case: the one instance that a static property of the union returns.

@@ -26,6 +26,10 @@ namespace Fable.FluentUI.Tests
                 Obj(ComboBox.IComboBoxProps.p(L(ComboBox.IComboBoxProps.NewSelectedKeyStr("k"), ComboBox.IComboBoxProps.NewSelectedKeysStr(new[] { "b" }), ComboBox.IComboBoxProps.MultiSelect))));
             Assert.Equal(Expected(("max", 2.5), ("min", 0.5)), Obj(SpinButton.ISpinButtonProps.p(L(SpinButton.ISpinButtonProps.NewMinFloat(0.5), SpinButton.ISpinButtonProps.NewMaxFloat(2.5)))));
             Assert.Equal(Expected(("gap", "1em"), ("wrap", true)), Obj(Stack.IStackProps.p(L(Stack.IStackProps.NewGapStr("1em"), Stack.IStackProps.Wrap))));
+            var dark = L<IHTMLProp>(Overlay.IOverlayProps.NewIsDarkThemed(false));
+            var html = L<IHTMLProp>(Overlay.IOverlayProps.NewClassName("pop"), Fabric.IFabricProps.NewProps(dark));
+            Assert.Equal(Expected(("gapSpace", 12), ("className", "pop"), ("props", dark)),
+                Obj(Callout.ICalloutProps.p(L(Callout.ICalloutProps.NewProps(html), Callout.ICalloutProps.NewGapSpace(12)))));
         }
 
         [Fact]
