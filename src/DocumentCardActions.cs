@@ -28,7 +28,7 @@ namespace Fable.FluentUI {
     /// Shorthand for an actions row that has only the Actions option and no children. On .NET the
     /// call to Invoke throws, so this returns only in the browser build.
     /// </summary>
-    public static Fable.React.ReactElement create(je<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] actions) {
+    public static Fable.React.ReactElement create(DocumentCardAction<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] actions) {
       var p = documentCardActions(FSharpList<IDocumentCardActionsProps>.Cons(IDocumentCardActionsProps.NewActions(actions), FSharpList<IDocumentCardActionsProps>.Empty));
       // The children list is empty because the actions row takes its content from the Actions
       // option.
@@ -59,7 +59,7 @@ namespace Fable.FluentUI {
       }
       
       [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
-      public static IDocumentCardActionsProps NewActions(je<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] item) {
+      public static IDocumentCardActionsProps NewActions(DocumentCardAction<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] item) {
         return new IDocumentCardActionsProps.Actions(item);
       }
       [DebuggerNonUserCode, DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -152,13 +152,13 @@ namespace Fable.FluentUI {
       [Serializable, DebuggerTypeProxy(typeof(IDocumentCardActionsProps.ActionsDebugTypeProxy)), DebuggerDisplay("{__DebugDisplay(),nq}"), SpecialName]
       public class Actions : IDocumentCardActionsProps {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal readonly je<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] item;
+        internal readonly DocumentCardAction<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] item;
         [DebuggerNonUserCode]
-        internal Actions(je<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] item) : base(1) {
+        internal Actions(DocumentCardAction<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] item) : base(1) {
           this.item = item;
         }
         [CompilationMapping(SourceConstructFlags.Field, 1, 0), DebuggerNonUserCode]
-        public je<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] Item {
+        public DocumentCardAction<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] Item {
           [DebuggerNonUserCode] get { return item; }
         }
       }
@@ -242,7 +242,7 @@ namespace Fable.FluentUI {
           _obj = obj;
         }
         [CompilationMapping(SourceConstructFlags.Field, 1, 0), DebuggerNonUserCode]
-        public je<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] Item {
+        public DocumentCardAction<CommandBar.IconProps<string>, FSharpFunc<Microsoft.FSharp.Core.Unit, Microsoft.FSharp.Core.Unit>>[] Item {
           [DebuggerNonUserCode] get { return this._obj.item; }
         }
       }

@@ -26,9 +26,9 @@ namespace Fable.FluentUI
     /// One action of a document card: its icon and what a click does.
     /// </summary>
     [Serializable]
-    public sealed class je<TIconProps, TOnClick>
+    public sealed class DocumentCardAction<TIconProps, TOnClick>
     {
-        public je(TIconProps iconProps, TOnClick onClick)
+        public DocumentCardAction(TIconProps iconProps, TOnClick onClick)
         {
             this.iconProps = iconProps;
             this.onClick = onClick;
@@ -42,9 +42,9 @@ namespace Fable.FluentUI
     /// The tokens of a stack: the gap between its children and its padding. Equal field by field.
     /// </summary>
     [Serializable]
-    public sealed class am<TChildrenGap, TPadding>
+    public sealed class StackTokens<TChildrenGap, TPadding>
     {
-        public am(TChildrenGap childrenGap, TPadding padding)
+        public StackTokens(TChildrenGap childrenGap, TPadding padding)
         {
             this.childrenGap = childrenGap;
             this.padding = padding;
@@ -53,7 +53,7 @@ namespace Fable.FluentUI
         public TChildrenGap childrenGap { get; }
         public TPadding padding { get; }
 
-        public override bool Equals(object obj) => obj is am<TChildrenGap, TPadding> other
+        public override bool Equals(object obj) => obj is StackTokens<TChildrenGap, TPadding> other
             && EqualityComparer<TChildrenGap>.Default.Equals(childrenGap, other.childrenGap)
             && EqualityComparer<TPadding>.Default.Equals(padding, other.padding);
 

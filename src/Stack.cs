@@ -81,7 +81,7 @@ namespace Fable.FluentUI {
         }
       }
       [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 3)]
-      public static Stack.IStackProps NewTokens(am<int, System.String> item) {
+      public static Stack.IStackProps NewTokens(StackTokens<int, System.String> item) {
         return new Stack.IStackProps.Tokens(item);
       }
       [System.Diagnostics.DebuggerNonUserCode]
@@ -258,7 +258,7 @@ namespace Fable.FluentUI {
           case 3: {
             var tokens = (Stack.IStackProps.Tokens)this;
             s = 3;
-            s = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<am<int, System.String>>(comp, tokens.item) + ((s << 6) + (s >> 2)));
+            s = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<StackTokens<int, System.String>>(comp, tokens.item) + ((s << 6) + (s >> 2)));
             return s;
           }
           case 4: {
@@ -332,7 +332,7 @@ namespace Fable.FluentUI {
               case 2:
                 return ((Stack.IStackProps.HorizontalAlign)this).item.Equals(((Stack.IStackProps.HorizontalAlign)other).item, comp);
               case 3:
-                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<am<int, System.String>>(comp, ((Stack.IStackProps.Tokens)this).item, ((Stack.IStackProps.Tokens)other).item);
+                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<StackTokens<int, System.String>>(comp, ((Stack.IStackProps.Tokens)this).item, ((Stack.IStackProps.Tokens)other).item);
               case 4:
                 return ((Stack.IStackProps.Gap)this).item == ((Stack.IStackProps.Gap)other).item;
               case 5:
@@ -385,7 +385,7 @@ namespace Fable.FluentUI {
               case 2:
                 return ((Stack.IStackProps.HorizontalAlign)this).item.Equals(((Stack.IStackProps.HorizontalAlign)obj).item);
               case 3:
-                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<am<int, System.String>>(((Stack.IStackProps.Tokens)this).item, ((Stack.IStackProps.Tokens)obj).item);
+                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<StackTokens<int, System.String>>(((Stack.IStackProps.Tokens)this).item, ((Stack.IStackProps.Tokens)obj).item);
               case 4:
                 return ((Stack.IStackProps.Gap)this).item == ((Stack.IStackProps.Gap)obj).item;
               case 5:
@@ -467,14 +467,14 @@ namespace Fable.FluentUI {
       [System.Diagnostics.DebuggerDisplay("{__DebugDisplay(),nq}")]
       public class Tokens : Stack.IStackProps {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        internal readonly am<int, System.String> item;
+        internal readonly StackTokens<int, System.String> item;
         [System.Diagnostics.DebuggerNonUserCode]
-        internal Tokens(am<int, System.String> item) : base(3) {
+        internal Tokens(StackTokens<int, System.String> item) : base(3) {
           this.item = item;
         }
         [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field, 3, 0)]
         [System.Diagnostics.DebuggerNonUserCode]
-        public am<int, System.String> Item {
+        public StackTokens<int, System.String> Item {
           [System.Diagnostics.DebuggerNonUserCode]
           get {
             return item;
@@ -649,7 +649,7 @@ namespace Fable.FluentUI {
         }
         [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field, 3, 0)]
         [System.Diagnostics.DebuggerNonUserCode]
-        public am<int, System.String> Item {
+        public StackTokens<int, System.String> Item {
           [System.Diagnostics.DebuggerNonUserCode]
           get {
             return _obj.item;
@@ -805,7 +805,7 @@ namespace Fable.FluentUI {
         if (p.Tag == 4) {
           var s = (Stack.IStackProps.Gap)p;
           var t = s.item;
-          return Microsoft.FSharp.Core.FSharpOption<Stack.IStackProps>.Some(Stack.IStackProps.NewTokens(new am<int, System.String>(t, "")));
+          return Microsoft.FSharp.Core.FSharpOption<Stack.IStackProps>.Some(Stack.IStackProps.NewTokens(new StackTokens<int, System.String>(t, "")));
         }
         else {
           return Microsoft.FSharp.Core.FSharpOption<Stack.IStackProps>.Some(p);

@@ -102,7 +102,7 @@ namespace Fable.FluentUI.Tests
             var props = L(DocumentCardActions.IDocumentCardActionsProps.NewViews(3), DocumentCardActions.IDocumentCardActionsProps.NewClassName("row"));
             Assert.Equal(Expected(("className", "row"), ("views", 3)), Obj(DocumentCardActions.IDocumentCardActionsProps.p(props)));
             ThrowsWhenApplied(DocumentCardActions.documentCardActions(props));
-            var share = new je<CommandBar.IconProps<string>, FSharpFunc<Unit, Unit>>(new CommandBar.IconProps<string>("Share"), null);
+            var share = new DocumentCardAction<CommandBar.IconProps<string>, FSharpFunc<Unit, Unit>>(new CommandBar.IconProps<string>("Share"), null);
             ThrowsOnNet(() => DocumentCardActions.create(new[] { share }));
         }
 

@@ -36,7 +36,7 @@ namespace Fable.FluentUI.Tests
         public void Stack_turns_a_numeric_gap_into_tokens_and_keeps_other_options()
         {
             var tokens = Stack.GapToTokens.Instance.Invoke(Stack.IStackProps.NewGap(8)).Value;
-            Assert.Equal(Stack.IStackProps.NewTokens(new am<int, string>(8, "")), tokens);
+            Assert.Equal(Stack.IStackProps.NewTokens(new StackTokens<int, string>(8, "")), tokens);
             Assert.Same(Stack.IStackProps.Wrap, Stack.GapToTokens.Instance.Invoke(Stack.IStackProps.Wrap).Value);
         }
 
@@ -57,10 +57,10 @@ namespace Fable.FluentUI.Tests
         [Fact]
         public void Unions_with_payload_records_are_equal_by_value_and_hash_alike()
         {
-            var tokens = Stack.IStackProps.NewTokens(new am<int, string>(4, "2px"));
-            Assert.Equal(tokens.GetHashCode(), Stack.IStackProps.NewTokens(new am<int, string>(4, "2px")).GetHashCode());
-            Assert.Equal(tokens, Stack.IStackProps.NewTokens(new am<int, string>(4, "2px")));
-            Assert.NotEqual(tokens, Stack.IStackProps.NewTokens(new am<int, string>(4, "")));
+            var tokens = Stack.IStackProps.NewTokens(new StackTokens<int, string>(4, "2px"));
+            Assert.Equal(tokens.GetHashCode(), Stack.IStackProps.NewTokens(new StackTokens<int, string>(4, "2px")).GetHashCode());
+            Assert.Equal(tokens, Stack.IStackProps.NewTokens(new StackTokens<int, string>(4, "2px")));
+            Assert.NotEqual(tokens, Stack.IStackProps.NewTokens(new StackTokens<int, string>(4, "")));
             Assert.Equal(Stack.IStackProps.NewStyles(new StyleSet<object>("r")), Stack.IStackProps.NewStyles(new StyleSet<object>("r")));
             Assert.NotEqual(Stack.IStackProps.NewGap(4), Stack.IStackProps.NewMaxWidth(4));
             Assert.False(tokens.Equals(null));
