@@ -23,7 +23,7 @@ namespace Fable.FluentUI
         {
             // Merges the settings into one key/value object, following the order and duplicate
             // rules described at ICalloutProps.p.
-            object p = Callout.ICalloutProps.p(props);
+            Callout.ICalloutProps.p(props);
             // On .NET this returns a function that throws as soon as it is applied to children.
             // See ImportComponent.
             return Callout.ImportComponent.Instance;

@@ -17,7 +17,7 @@ namespace Fable.FluentUI
         /// </summary>
         public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> checkbox(FSharpList<ICheckboxProps> props)
         {
-            object p = ICheckboxProps.p(props);
+            ICheckboxProps.p(props);
             return FSharpFunc<IEnumerable<ReactElement>, ReactElement>.FromConverter(
                 children => throw new Exception("Cannot import React components in .NET"));
         }

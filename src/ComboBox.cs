@@ -31,7 +31,7 @@ namespace Fable.FluentUI
             // The fold and the key conversion run here, eagerly, so any failure while building the
             // settings object surfaces from comboBox itself rather than from the later call with
             // children.
-            object p = IComboBoxProps.p(props);
+            IComboBoxProps.p(props);
             // The same element function instance is returned for every props list.
             return ComboBoxElement.Instance;
         }

@@ -265,7 +265,7 @@ namespace Fable.FluentUI
         /// </summary>
         public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> commandBar(FSharpList<ICommandBarProps> props)
         {
-            object p = ICommandBarProps.p(props);
+            ICommandBarProps.p(props);
             return FSharpFunc<IEnumerable<ReactElement>, ReactElement>.FromConverter(children =>
             {
                 throw new Exception("Cannot import React components in .NET");

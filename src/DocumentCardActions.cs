@@ -20,7 +20,7 @@ namespace Fable.FluentUI {
     /// stub. Calling it with children always throws on this build.
     /// </summary>
     public static FSharpFunc<IEnumerable<Fable.React.ReactElement>, Fable.React.ReactElement> documentCardActions(FSharpList<IDocumentCardActionsProps> props) {
-      var p = IDocumentCardActionsProps.p(props);
+      IDocumentCardActionsProps.p(props);
       return ReactComponentImport.Instance;
     }
     
@@ -32,8 +32,7 @@ namespace Fable.FluentUI {
       var p = documentCardActions(FSharpList<IDocumentCardActionsProps>.Cons(IDocumentCardActionsProps.NewActions(actions), FSharpList<IDocumentCardActionsProps>.Empty));
       // The children list is empty because the actions row takes its content from the Actions
       // option.
-      FSharpList<Fable.React.ReactElement> s = FSharpList<Fable.React.ReactElement>.Empty;
-      return p.Invoke(s);
+      return p.Invoke(FSharpList<Fable.React.ReactElement>.Empty);
     }
 
     /// <summary>

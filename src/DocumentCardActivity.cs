@@ -81,7 +81,7 @@ namespace Fable.FluentUI
         public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> documentCardActivity(FSharpList<IDocumentCardActivityProps> props)
         {
             // The options are converted when this is called, before any children are supplied.
-            var pojoProps = IDocumentCardActivityProps.p(props);
+            IDocumentCardActivityProps.p(props);
 
             return FSharpFunc<IEnumerable<ReactElement>, ReactElement>.FromConverter(children =>
             {

@@ -22,8 +22,7 @@ namespace Fable.FluentUI
         /// </summary>
         public static ReactElement documentCardTitle(FSharpList<IDocumentCardTitleProps> props)
         {
-            object p = IDocumentCardTitleProps.p(props);
-            IEnumerable<ReactElement> s = FSharpList<ReactElement>.Empty;
+            IDocumentCardTitleProps.p(props);
             // Reaching this line means the code is running on .NET rather than as compiled
             // JavaScript.
             throw new Exception("Cannot import React components in .NET");

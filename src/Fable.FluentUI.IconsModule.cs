@@ -35,7 +35,7 @@ namespace Fable.FluentUI
         /// </summary>
         public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> icon(FSharpList<IIconProps> props)
         {
-            object p = IconsModule.p(props);
+            IconsModule.p(props);
             return IconImport.Instance;
         }
 

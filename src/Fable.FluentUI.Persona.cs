@@ -1456,8 +1456,7 @@ namespace Fable.FluentUI{
 		/// </summary>
 		public static ReactElement persona(FSharpList<IPersonaProps> props)
 		{
-			object obj = IPersonaProps.p(props);
-			IEnumerable<ReactElement> children = FSharpList<ReactElement>.Empty;
+			IPersonaProps.p(props);
 			throw new Exception("Cannot import React components in .NET");
 		}
 

@@ -18,7 +18,7 @@ namespace Fable.FluentUI
         /// </summary>
         public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> fabric(FSharpList<IFabricProps> props)
         {
-            var p = IFabricProps.p(props);
+            IFabricProps.p(props);
             return FSharpFunc<IEnumerable<ReactElement>, ReactElement>.FromConverter(children =>
             {
                 throw new Exception("Cannot import React components in .NET");

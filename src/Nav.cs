@@ -13,7 +13,7 @@ namespace Fable.FluentUI
         /// </summary>
         public static Microsoft.FSharp.Core.FSharpFunc<IEnumerable<Fable.React.ReactElement>, Fable.React.ReactElement> nav(Microsoft.FSharp.Collections.FSharpList<INavProps> props)
         {
-            object p = INavProps.p(props);
+            INavProps.p(props);
             // A shared stateless instance. It ignores the children and throws.
             return RenderNav.Instance;
         }

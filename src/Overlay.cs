@@ -198,7 +198,7 @@ namespace Fable.FluentUI
         /// </summary>
         public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> overlay(FSharpList<IOverlayProps> props)
         {
-            var p = IOverlayProps.p(props);
+            IOverlayProps.p(props);
             return FSharpFunc<IEnumerable<ReactElement>, ReactElement>.FromConverter(children => throw new Exception("Cannot import React components in .NET"));
         }
     }

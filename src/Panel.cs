@@ -357,7 +357,7 @@ namespace Fable.FluentUI
         /// </summary>
         public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> panel(FSharpList<IPanelProps> props)
         {
-            object p = IPanelProps.p(props);
+            IPanelProps.p(props);
             return PanelImport.Instance;
         }
 

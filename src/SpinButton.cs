@@ -16,7 +16,7 @@ public static class SpinButton
     /// </summary>
     public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> spinButton (FSharpList<ISpinButtonProps> props)
     {
-        var p = ISpinButtonProps.p(props);
+        ISpinButtonProps.p(props);
         // Throws when the returned function is applied to children, not when spinButton itself is
         // called.
         return FuncConvert.FromFunc<IEnumerable<ReactElement>, ReactElement>(e => throw new System.Exception("Cannot import React components in .NET"));

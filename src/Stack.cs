@@ -16,7 +16,7 @@ namespace Fable.FluentUI {
       // length and order, and only Gap entries are replaced. This must run before flattening, or
       // Gap would reach the property object under its own key.
       var p = Microsoft.FSharp.Collections.ListModule.Choose<Stack.IStackProps, Stack.IStackProps>(Stack.GapToTokens.Instance, props);
-      object s = Stack.IStackProps.p(p);
+      Stack.IStackProps.p(p);
       // The returned function takes the child elements. On plain .NET, invoking it always throws,
       // so rendering is possible only in the JavaScript build.
       return Stack.StackElement.Instance;

@@ -408,7 +408,7 @@ namespace Fable.FluentUI
         public static FSharpFunc<IEnumerable<ReactElement>, ReactElement> textField(FSharpList<ITextFieldProps> props){
             // Flattening runs before the exception, so a failure inside a settings value, such as
             // a bad nested prop, surfaces here instead of at render time.
-            object p = ITextFieldProps.p(props);
+            ITextFieldProps.p(props);
             return ImportedComponent.Instance;
         }
     }
