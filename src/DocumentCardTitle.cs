@@ -48,7 +48,7 @@ namespace Fable.FluentUI
             /// as the title.
             /// </summary>
             [CompilationMapping(SourceConstructFlags.UnionCase, 0)]
-            public static DocumentCardTitle.IDocumentCardTitleProps NewProps(FSharpList<IHTMLProp> item) => (DocumentCardTitle.IDocumentCardTitleProps) new DocumentCardTitle.IDocumentCardTitleProps.Props(item);
+            public static DocumentCardTitle.IDocumentCardTitleProps NewProps(FSharpList<IHTMLProp> item) => new DocumentCardTitle.IDocumentCardTitleProps.Props(item);
 
             [DebuggerNonUserCode]
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -61,7 +61,7 @@ namespace Fable.FluentUI
             /// Case 1 holds the text that becomes the "title" key.
             /// </summary>
             [CompilationMapping(SourceConstructFlags.UnionCase, 1)]
-            public static DocumentCardTitle.IDocumentCardTitleProps NewTitle(string item) => (DocumentCardTitle.IDocumentCardTitleProps) new DocumentCardTitle.IDocumentCardTitleProps.Title(item);
+            public static DocumentCardTitle.IDocumentCardTitleProps NewTitle(string item) => new DocumentCardTitle.IDocumentCardTitleProps.Title(item);
 
             [DebuggerNonUserCode]
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -83,12 +83,12 @@ namespace Fable.FluentUI
             [DebuggerNonUserCode]
             internal object __DebugDisplay()
             {
-                return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>>((PrintfFormat<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>, Unit, string, string>) new PrintfFormat<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
+                return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>>(new PrintfFormat<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
             }
 
             public override string ToString()
             {
-                return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>>((PrintfFormat<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>, Unit, string, string>) new PrintfFormat<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>, Unit, string, string, DocumentCardTitle.IDocumentCardTitleProps>("%+A")).Invoke(this);
+                return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>>(new PrintfFormat<FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, string>, Unit, string, string, DocumentCardTitle.IDocumentCardTitleProps>("%+A")).Invoke(this);
             }
 
             [DebuggerNonUserCode]
@@ -96,32 +96,27 @@ namespace Fable.FluentUI
             {
                 if (this == null)
                     return 0;
-                int num1 = 0;
-                DocumentCardTitle.IDocumentCardTitleProps.Props props;
                 if (this is DocumentCardTitle.IDocumentCardTitleProps.Props)
                 {
-                    props = (DocumentCardTitle.IDocumentCardTitleProps.Props) this;
-                    int num2 = 0;
+                    DocumentCardTitle.IDocumentCardTitleProps.Props props = (DocumentCardTitle.IDocumentCardTitleProps.Props) this;
+                    int propsTag = 0;
                     // Props has tag 0, so the mixing term (0 << 6) + (0 >> 2) is 0 and the hash is
                     // the constant plus the list's hash under comp.
-                    int num3 = -1640531527 + (props.item.GetHashCode(comp) + ((num2 << 6) + (num2 >> 2)));
-                    return num3;
+                    return -1640531527 + (props.item.GetHashCode(comp) + ((propsTag << 6) + (propsTag >> 2)));
                 }
                 DocumentCardTitle.IDocumentCardTitleProps.Title title = (DocumentCardTitle.IDocumentCardTitleProps.Title) this;
-                int num4 = 1;
-                int num5 = -1640531527;
-                string local1 = title.item;
-                int num6;
+                int titleTag = 1;
+                string text = title.item;
+                int textHash;
                 // A null title hashes as 0, so every null title gets the same hash.
-                if (local1 == null)
-                    num6 = 0;
+                if (text == null)
+                    textHash = 0;
                 else
-                    num6 = ((object) local1).GetHashCode();
+                    textHash = text.GetHashCode();
                 // Title has tag 1, so the mixing term is (1 << 6) + (1 >> 2) = 64 and the hash is
                 // the constant + string hash + 64. Sums wrap on overflow because C# arithmetic is
                 // unchecked by default.
-                int num7 = num5 + (num6 + ((num4 << 6) + (num4 >> 2)));
-                return num7;
+                return -1640531527 + (textHash + ((titleTag << 6) + (titleTag >> 2)));
             }
 
             [DebuggerNonUserCode]
@@ -132,43 +127,23 @@ namespace Fable.FluentUI
             {
                 if (this != null)
                 {
-                    DocumentCardTitle.IDocumentCardTitleProps cardTitleProps = obj as DocumentCardTitle.IDocumentCardTitleProps;
-                    if (cardTitleProps != null)
+                    DocumentCardTitle.IDocumentCardTitleProps other = obj as DocumentCardTitle.IDocumentCardTitleProps;
+                    if (other != null)
                     {
-                        int num1;
-                        DocumentCardTitle.IDocumentCardTitleProps cardTitleProps1 = this;
-                        int num2;
-                        if (cardTitleProps1 is DocumentCardTitle.IDocumentCardTitleProps.Title)
-                            num2 = 1;
-                        else
-                            num2 = 0;
-                        num1 = num2;
-                        int num3;
-                        DocumentCardTitle.IDocumentCardTitleProps cardTitleProps2 = cardTitleProps;
-                        int num4;
-                        if (cardTitleProps2 is DocumentCardTitle.IDocumentCardTitleProps.Title)
-                            num4 = 1;
-                        else
-                            num4 = 0;
-                        num3 = num4;
                         // Values of different cases are never equal. Tags are compared before any
                         // cast so each cast below matches its case.
-                        if (num1 == num3)
+                        if (Tag == other.Tag)
                         {
-                            DocumentCardTitle.IDocumentCardTitleProps.Props props1;
-                            DocumentCardTitle.IDocumentCardTitleProps.Props props2;
                             if (this is DocumentCardTitle.IDocumentCardTitleProps.Props)
                             {
-                                props1 = (DocumentCardTitle.IDocumentCardTitleProps.Props) this;
-                                props2 = (DocumentCardTitle.IDocumentCardTitleProps.Props) cardTitleProps;
-                                FSharpList<IHTMLProp> fsharpList1 = props1.item;
-                                FSharpList<IHTMLProp> fsharpList2 = props2.item;
+                                DocumentCardTitle.IDocumentCardTitleProps.Props props1 = (DocumentCardTitle.IDocumentCardTitleProps.Props) this;
+                                DocumentCardTitle.IDocumentCardTitleProps.Props props2 = (DocumentCardTitle.IDocumentCardTitleProps.Props) other;
                                 // The list compares itself using the caller's comparer, so custom
                                 // equality reaches each IHTMLProp.
-                                return fsharpList1.Equals((object) fsharpList2, comp);
+                                return props1.item.Equals(props2.item, comp);
                             }
                             DocumentCardTitle.IDocumentCardTitleProps.Title title1 = (DocumentCardTitle.IDocumentCardTitleProps.Title) this;
-                            DocumentCardTitle.IDocumentCardTitleProps.Title title2 = (DocumentCardTitle.IDocumentCardTitleProps.Title) cardTitleProps;
+                            DocumentCardTitle.IDocumentCardTitleProps.Title title2 = (DocumentCardTitle.IDocumentCardTitleProps.Title) other;
                             // Ordinal string comparison; two null titles are equal.
                             return string.Equals(title1.item, title2.item);
                         }
@@ -188,11 +163,11 @@ namespace Fable.FluentUI
             /// </summary>
             public static object p(FSharpList<DocumentCardTitle.IDocumentCardTitleProps> props)
             {
-                FSharpList<IHTMLProp> fsharpList = ListModule.Fold<DocumentCardTitle.IDocumentCardTitleProps, FSharpList<IHTMLProp>>((FSharpFunc<FSharpList<IHTMLProp>, FSharpFunc<DocumentCardTitle.IDocumentCardTitleProps, FSharpList<IHTMLProp>>>) DocumentCardTitle.CollectProps.Instance, FSharpList<IHTMLProp>.Empty, props);
+                FSharpList<IHTMLProp> htmlProps = ListModule.Fold<DocumentCardTitle.IDocumentCardTitleProps, FSharpList<IHTMLProp>>(DocumentCardTitle.CollectProps.Instance, FSharpList<IHTMLProp>.Empty, props);
                 // LowerFirst makes case names into camel-case keys, so Title "x" becomes the key
                 // "title". Entries spliced from Props keep their own case names as keys of the
                 // same object rather than being nested.
-                return JsInterop.keyValueList<IHTMLProp>(CaseRules.LowerFirst, (IEnumerable<IHTMLProp>) fsharpList);
+                return JsInterop.keyValueList<IHTMLProp>(CaseRules.LowerFirst, htmlProps);
             }
 
             [DebuggerNonUserCode]
@@ -202,33 +177,15 @@ namespace Fable.FluentUI
                 {
                     if (obj != null)
                     {
-                        int num1;
-                        DocumentCardTitle.IDocumentCardTitleProps cardTitleProps = this;
-                        int num2;
-                        if (cardTitleProps is DocumentCardTitle.IDocumentCardTitleProps.Title)
-                            num2 = 1;
-                        else
-                            num2 = 0;
-                        num1 = num2;
-                        int num3;
-                        DocumentCardTitle.IDocumentCardTitleProps cardTitleProps1 = obj;
-                        int num4;
-                        if (cardTitleProps1 is DocumentCardTitle.IDocumentCardTitleProps.Title)
-                            num4 = 1;
-                        else
-                            num4 = 0;
-                        num3 = num4;
-                        if (num1 == num3)
+                        if (Tag == obj.Tag)
                         {
-                            DocumentCardTitle.IDocumentCardTitleProps.Props props1;
-                            DocumentCardTitle.IDocumentCardTitleProps.Props props2;
                             if (this is DocumentCardTitle.IDocumentCardTitleProps.Props)
                             {
-                                props1 = (DocumentCardTitle.IDocumentCardTitleProps.Props) this;
-                                props2 = (DocumentCardTitle.IDocumentCardTitleProps.Props) obj;
+                                DocumentCardTitle.IDocumentCardTitleProps.Props props1 = (DocumentCardTitle.IDocumentCardTitleProps.Props) this;
+                                DocumentCardTitle.IDocumentCardTitleProps.Props props2 = (DocumentCardTitle.IDocumentCardTitleProps.Props) obj;
                                 // Without a comparer, the lists are compared with F#
                                 // equivalence-relation structural equality.
-                                return true && LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<IHTMLProp>>(props1.item, props2.item);
+                                return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<IHTMLProp>>(props1.item, props2.item);
                             }
                             DocumentCardTitle.IDocumentCardTitleProps.Title title1 = (DocumentCardTitle.IDocumentCardTitleProps.Title) this;
                             DocumentCardTitle.IDocumentCardTitleProps.Title title2 = (DocumentCardTitle.IDocumentCardTitleProps.Title) obj;
@@ -250,9 +207,9 @@ namespace Fable.FluentUI
             [DebuggerNonUserCode]
             public sealed override bool Equals(object obj)
             {
-                DocumentCardTitle.IDocumentCardTitleProps objB = obj as DocumentCardTitle.IDocumentCardTitleProps;
-                if (objB != null)
-                    return this.Equals(objB);
+                DocumentCardTitle.IDocumentCardTitleProps other = obj as DocumentCardTitle.IDocumentCardTitleProps;
+                if (other != null)
+                    return this.Equals(other);
                 else
                     return false;
             }
@@ -374,7 +331,7 @@ namespace Fable.FluentUI
                     return ListModule.Append<IHTMLProp>(s, props.item);
                 }
                 else
-                    return FSharpList<IHTMLProp>.Cons((IHTMLProp) x, s);
+                    return FSharpList<IHTMLProp>.Cons(x, s);
             }
 
             /// <summary>
