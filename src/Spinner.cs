@@ -207,10 +207,10 @@ namespace Fable.FluentUI
 
             public sealed override bool Equals(object obj)
             {
-                var tmp = obj as LabelPosition;
-                if (tmp != null)
+                var other = obj as LabelPosition;
+                if (other != null)
                 {
-                    return Equals(tmp);
+                    return Equals(other);
                 }
 
                 return false;
@@ -385,7 +385,7 @@ namespace Fable.FluentUI
                     {
                         case 0:
                             {
-                                var x = (Props)(object)this;
+                                var x = (Props)this;
                                 tag1 = 0;
                                 // This combines the case tag with the payload hash as c + (h +
                                 // (tag << 6) + (tag >> 2)). For ClassName with a null name, tag 1
@@ -398,7 +398,7 @@ namespace Fable.FluentUI
 
                         case 1:
                             {
-                                var x = (ClassName)(object)this;
+                                var x = (ClassName)this;
                                 tag1 = 1;
                                 return -1640531527
                                        + ((x.item == null ? 0 : x.item.GetHashCode()) +
@@ -407,7 +407,7 @@ namespace Fable.FluentUI
 
                         case 2:
                             {
-                                var x = (Label)(object)this;
+                                var x = (Label)this;
                                 tag1 = 2;
                                 return -1640531527
                                        + ((x.item == null ? 0 : x.item.GetHashCode()) +
@@ -416,7 +416,7 @@ namespace Fable.FluentUI
 
                         case 3:
                             {
-                                var x = (LabelPosition)(object)this;
+                                var x = (LabelPosition)this;
                                 tag1 = 3;
                                 return -1640531527
                                        + (x.item.GetHashCode(comp) + (tag1 << 6)
@@ -425,7 +425,7 @@ namespace Fable.FluentUI
 
                         case 4:
                             {
-                                var x = (Size)(object)this;
+                                var x = (Size)this;
                                 tag1 = 4;
                                 // The enum's integer value is the payload hash, so XSmall..Large
                                 // contribute 0..3.
@@ -435,7 +435,7 @@ namespace Fable.FluentUI
 
                         default:
                             {
-                                var x = (Styles)(object)this;
+                                var x = (Styles)this;
                                 tag1 = 5;
                                 // Styles is an untyped object, so it is hashed with F# generic
                                 // structural hashing under the given comparer. This matches the
@@ -463,11 +463,11 @@ namespace Fable.FluentUI
             {
                 if (this != null)
                 {
-                    var tmp0 = obj as ISpinnerProps;
-                    if (tmp0 != null)
+                    var other = obj as ISpinnerProps;
+                    if (other != null)
                     {
                         var tag = _tag;
-                        var tag2 = tmp0._tag;
+                        var tag2 = other._tag;
                         if (tag == tag2)
                         {
                             // Tags are already known to match, so casting both sides to the same
@@ -476,52 +476,52 @@ namespace Fable.FluentUI
                             {
                                 case 0:
                                     {
-                                        var x = (Props)(object)this;
-                                        var tmp5 = (Props)(object)tmp0;
+                                        var x = (Props)this;
+                                        var y = (Props)other;
                                         // The list is compared element by element with the
                                         // supplied comparer. Two Props cases with the same entries
                                         // in a different order are not equal.
-                                        return x.item.Equals(tmp5.item, comp);
+                                        return x.item.Equals(y.item, comp);
                                     }
 
                                 case 1:
                                     {
-                                        var x = (ClassName)(object)this;
-                                        var tmp12 = (ClassName)(object)tmp0;
+                                        var x = (ClassName)this;
+                                        var y = (ClassName)other;
                                         // String == compares by value, so two null names are equal
                                         // and "a" differs from "A".
-                                        return x.item == tmp12.item;
+                                        return x.item == y.item;
                                     }
 
                                 case 2:
                                     {
-                                        var x = (Label)(object)this;
-                                        var tmp19 = (Label)(object)tmp0;
-                                        return x.item == tmp19.item;
+                                        var x = (Label)this;
+                                        var y = (Label)other;
+                                        return x.item == y.item;
                                     }
 
                                 case 3:
                                     {
-                                        var x = (LabelPosition)(object)this;
-                                        var tmp26 = (LabelPosition)(object)tmp0;
-                                        return x.item.Equals(tmp26.item, comp);
+                                        var x = (LabelPosition)this;
+                                        var y = (LabelPosition)other;
+                                        return x.item.Equals(y.item, comp);
                                     }
 
                                 case 4:
                                     {
-                                        var x = (Size)(object)this;
-                                        var tmp33 = (Size)(object)tmp0;
-                                        return x.item == tmp33.item;
+                                        var x = (Size)this;
+                                        var y = (Size)other;
+                                        return x.item == y.item;
                                     }
 
                                 default:
                                     {
-                                        var x = (Styles)(object)this;
-                                        var tmp40 = (Styles)(object)tmp0;
+                                        var x = (Styles)this;
+                                        var y = (Styles)other;
                                         return Microsoft.FSharp.Core.LanguagePrimitives
                                             .HashCompare
                                             .GenericEqualityWithComparerIntrinsic(comp,
-                                                x.item, tmp40.item);
+                                                x.item, y.item);
                                     }
                             }
                         }
@@ -545,13 +545,13 @@ namespace Fable.FluentUI
             {
                 // The fold starts from an empty list, so an empty props list gives an empty
                 // property object. A Props case with an empty list adds nothing.
-                var p_ = Microsoft.FSharp.Collections.ListModule.Fold(
+                var htmlProps = Microsoft.FSharp.Collections.ListModule.Fold(
                     PropsFolder.Instance,
                     Microsoft.FSharp.Collections.FSharpList<IHTMLProp>.Empty, props);
                 // Under Fable, LowerFirst makes each case name a lower-camel key, such as
                 // className, label, labelPosition, size and styles. If a key appears more than
                 // once, the entry placed later in the folded list decides the value.
-                return JsInterop.keyValueList(CaseRules.LowerFirst, p_);
+                return JsInterop.keyValueList(CaseRules.LowerFirst, htmlProps);
             }
 
             public bool Equals(ISpinnerProps obj)
@@ -561,15 +561,15 @@ namespace Fable.FluentUI
                     if (obj != null)
                     {
                         var tag = _tag;
-                        var tmp = obj._tag;
-                        if (tag == tmp)
+                        var tag2 = obj._tag;
+                        if (tag == tag2)
                         {
                             switch (Tag)
                             {
                                 case 0:
                                     {
-                                        var x = (Props)(object)this;
-                                        var tmp2 = (Props)(object)obj;
+                                        var x = (Props)this;
+                                        var y = (Props)obj;
                                         // The ER variant is F# equivalence-relation equality. It
                                         // is used when no comparer is supplied, so results can
                                         // differ from the comparer overload for values such as NaN
@@ -577,45 +577,45 @@ namespace Fable.FluentUI
                                         return Microsoft.FSharp.Core.LanguagePrimitives
                                             .HashCompare
                                             .GenericEqualityERIntrinsic(x.item,
-                                                tmp2.item);
+                                                y.item);
                                     }
 
                                 case 1:
                                     {
-                                        var x = (ClassName)(object)this;
-                                        var tmp3 = (ClassName)(object)obj;
-                                        return x.item == tmp3.item;
+                                        var x = (ClassName)this;
+                                        var y = (ClassName)obj;
+                                        return x.item == y.item;
                                     }
 
                                 case 2:
                                     {
-                                        var x = (Label)(object)this;
-                                        var tmp4 = (Label)(object)obj;
-                                        return x.item == tmp4.item;
+                                        var x = (Label)this;
+                                        var y = (Label)obj;
+                                        return x.item == y.item;
                                     }
 
                                 case 3:
                                     {
-                                        var x = (LabelPosition)(object)this;
-                                        var tmp5 = (LabelPosition)(object)obj;
-                                        return x.item.Equals(tmp5.item);
+                                        var x = (LabelPosition)this;
+                                        var y = (LabelPosition)obj;
+                                        return x.item.Equals(y.item);
                                     }
 
                                 case 4:
                                     {
-                                        var x = (Size)(object)this;
-                                        var tmp6 = (Size)(object)obj;
-                                        return x.item == tmp6.item;
+                                        var x = (Size)this;
+                                        var y = (Size)obj;
+                                        return x.item == y.item;
                                     }
 
                                 default:
                                     {
-                                        var x = (Styles)(object)this;
-                                        var tmp7 = (Styles)(object)obj;
+                                        var x = (Styles)this;
+                                        var y = (Styles)obj;
                                         return Microsoft.FSharp.Core.LanguagePrimitives
                                             .HashCompare
                                             .GenericEqualityERIntrinsic(x.item,
-                                                tmp7.item);
+                                                y.item);
                                     }
                             }
                         }
@@ -634,10 +634,10 @@ namespace Fable.FluentUI
             /// </summary>
             public sealed override bool Equals(object obj)
             {
-                var tmp = obj as ISpinnerProps;
-                if (tmp != null)
+                var other = obj as ISpinnerProps;
+                if (other != null)
                 {
-                    return Equals(tmp);
+                    return Equals(other);
                 }
 
                 return false;
