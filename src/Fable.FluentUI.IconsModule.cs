@@ -24,10 +24,10 @@ namespace Fable.FluentUI
         {
             // The order of the folded list comes from PropsFolder. Read its rule before reordering
             // props or changing the fold.
-            var style = ListModule.Fold<IIconProps, FSharpList<IHTMLProp>>(PropsFolder.Instance, FSharpList<IHTMLProp>.Empty, props);
+            var htmlProps = ListModule.Fold<IIconProps, FSharpList<IHTMLProp>>(PropsFolder.Instance, FSharpList<IHTMLProp>.Empty, props);
             // LowerFirst has to match the property names the component expects. Changing the rule
             // renames every key.
-            return JsInterop.keyValueList<IHTMLProp>(CaseRules.LowerFirst, style);
+            return JsInterop.keyValueList<IHTMLProp>(CaseRules.LowerFirst, htmlProps);
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace Fable.FluentUI
                 var tobj = (IconType)obj;
                 if (this != null)
                 {
-                    if ((IconType)obj != null)
+                    if (tobj != null)
                     {
                         int tag = _tag;
                         int tag2 = tobj._tag;
@@ -198,7 +198,7 @@ namespace Fable.FluentUI
                 }
                 else
                 {
-                    if ((IconType)obj != null)
+                    if (tobj != null)
                     {
                         return -1;
                     }
@@ -222,7 +222,7 @@ namespace Fable.FluentUI
             {
                 // Hashing goes through the same path as the comparer overload, so both always
                 // agree.
-                return GetHashCode((IEqualityComparer)LanguagePrimitives.GenericEqualityComparer);
+                return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
             }
 
             [DebuggerNonUserCode]
@@ -268,7 +268,7 @@ namespace Fable.FluentUI
             [DebuggerNonUserCode]
             public sealed override bool Equals(object obj)
             {
-                // Anything that is not an IIconProps, null included, is unequal.
+                // Anything that is not an IconType, null included, is unequal.
                 var tobj = obj as IconType;
                 if (tobj != null)
                 {
@@ -373,8 +373,7 @@ namespace Fable.FluentUI
                 if (this != null)
                 {
                     int num = 0;
-                    var expr = this;
-                    if (expr is IIconProps.IconName)
+                    if (this is IIconProps.IconName)
                     {
                         var tobj = (IIconProps.IconName)this;
                         num = 0;
@@ -382,15 +381,15 @@ namespace Fable.FluentUI
                         // IconName, 64 for Props and 128 for IconType, so cases whose fields hash
                         // the same still differ. A null name counts as 0. For example, IconType
                         // Image gives -1640531527 + 1 + 128.
-                        return -1640531527 + ((object)tobj.item == null ? 0 : ((object)tobj.item).GetHashCode()) + ((num << 6) + (num >> 2));
+                        return -1640531527 + (tobj.item == null ? 0 : tobj.item.GetHashCode()) + ((num << 6) + (num >> 2));
                     }
-                    if (!(expr is IIconProps.Props))
+                    if (!(this is IIconProps.Props))
                     {
-                        if (expr is IIconProps.IconType)
+                        if (this is IIconProps.IconType)
                         {
                             var tobj = (IIconProps.IconType)this;
                             num = 2;
-                            return -1640531527 + ((IStructuralEquatable)tobj.item).GetHashCode(comp) + ((num << 6) + (num >> 2));
+                            return -1640531527 + tobj.item.GetHashCode(comp) + ((num << 6) + (num >> 2));
                         }
                         // Not reached for the three cases defined here. The constructor is
                         // internal, so no other subclass can be declared outside this assembly.
@@ -402,7 +401,7 @@ namespace Fable.FluentUI
                         num = 1;
                         // The list hash goes through comp, so each HTML prop is hashed
                         // structurally with the same comparer.
-                        return -1640531527 + ((IStructuralEquatable)tobj.item).GetHashCode(comp) + ((num << 6) + (num >> 2));
+                        return -1640531527 + tobj.item.GetHashCode(comp) + ((num << 6) + (num >> 2));
                     }
                 }
                 return 0;
@@ -413,7 +412,7 @@ namespace Fable.FluentUI
             {
                 // The default hash uses F# generic equality, so it agrees with Equals on
                 // structurally equal props lists.
-                return GetHashCode((IEqualityComparer)LanguagePrimitives.GenericEqualityComparer);
+                return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
             }
 
             [DebuggerNonUserCode]
@@ -430,12 +429,11 @@ namespace Fable.FluentUI
                         // of this.
                         if (tag == tag2)
                         {
-                            var expr = this;
-                            if (!(expr is IIconProps.IconName))
+                            if (!(this is IIconProps.IconName))
                             {
-                                if (!(expr is IIconProps.Props))
+                                if (!(this is IIconProps.Props))
                                 {
-                                    if (!(expr is IIconProps.IconType))
+                                    if (!(this is IIconProps.IconType))
                                     {
                                         return false;
                                     }
@@ -443,31 +441,25 @@ namespace Fable.FluentUI
                                     {
                                         var x = (IIconProps.IconType)this;
                                         var y = (IIconProps.IconType)obj;
-                                        var item = x.item;
-                                        var item2 = y.item;
-                                        return item.Equals(item2, comp);
+                                        return x.item.Equals(y.item, comp);
                                     }
                                 }
                                 else
                                 {
                                     var x = (IIconProps.Props)this;
                                     var y = (IIconProps.Props)obj;
-                                    var item = x.item;
-                                    var item2 = y.item;
                                     // Props lists are equal when they have the same length and
                                     // their elements are pairwise equal under comp.
-                                    return ((IStructuralEquatable)item).Equals((object)item2, comp);
+                                    return x.item.Equals(y.item, comp);
                                 }
                             }
                             else
                             {
                                 var x = (IIconProps.IconName)this;
                                 var y = (IIconProps.IconName)obj;
-                                var item = x.item;
-                                var item2 = y.item;
                                 // Names are compared ordinally and case-sensitively. Two null
                                 // names are equal.
-                                return string.Equals(item, item2);
+                                return string.Equals(x.item, y.item);
                             }
                         }
                         return false;
@@ -491,12 +483,11 @@ namespace Fable.FluentUI
                         int tag2 = obj.Tag;
                         if (tag == tag2)
                         {
-                            var expr = this;
-                            if (!(expr is IIconProps.IconName))
+                            if (!(this is IIconProps.IconName))
                             {
-                                if (!(expr is IIconProps.Props))
+                                if (!(this is IIconProps.Props))
                                 {
-                                    if (!(expr is IIconProps.IconType))
+                                    if (!(this is IIconProps.IconType))
                                     {
                                         return false;
                                     }
@@ -709,16 +700,14 @@ namespace Fable.FluentUI
             {
                 if (x.IsProps)
                 {
-                    var x2 = (IIconProps.Props)x;
-                    var item = x2.item;
+                    var props = (IIconProps.Props)x;
                     // Append copies s, so each Props case costs time in proportion to everything
                     // gathered before it.
-                    return ListModule.Append(s, item);
+                    return ListModule.Append(s, props.item);
                 }
-                // This cast works only because IIconProps implements IHTMLProp. IconName and
-                // IconType enter the list as they are and are never unwrapped.
-                var item2 = (IHTMLProp)x;
-                return FSharpList<IHTMLProp>.Cons(item2, s);
+                // This works only because IIconProps implements IHTMLProp. IconName and IconType
+                // enter the list as they are and are never unwrapped.
+                return FSharpList<IHTMLProp>.Cons(x, s);
             }
 
             /// <summary>
