@@ -53,11 +53,9 @@ namespace Fable.FluentUI
                 if (this != null)
                 {
                     var s = 0;
-                    var t = this;
-                    s = 0;
                     // With s fixed at 0 both shift terms are 0, so the result is the list's hash
                     // plus -1640531527, wrapping on overflow.
-                    s = -1640531527 + (t.item.GetHashCode(comp) + (s << 6) + (s >> 2));
+                    s = -1640531527 + (item.GetHashCode(comp) + (s << 6) + (s >> 2));
                     return s;
                 }
                 return 0;
@@ -70,14 +68,10 @@ namespace Fable.FluentUI
                 if (this != null)
                 {
                     // Anything that is not an IFabricProps, including null, compares unequal.
-                    var s = obj as IFabricProps;
-                    if ((object)s != null)
+                    var other = obj as IFabricProps;
+                    if (other != null)
                     {
-                        var t = this;
-                        var x = s;
-                        var @as = t.item;
-                        var by = x.item;
-                        return @as.Equals((object)by, comp);
+                        return item.Equals(other.item, comp);
                     }
                     return false;
                 }
@@ -103,10 +97,8 @@ namespace Fable.FluentUI
                 {
                     if (obj != null)
                     {
-                        var s = this;
-                        var t = obj;
-                        return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<IHTMLProp>>(s.item,
-                            t.item);
+                        return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<IHTMLProp>>(item,
+                            obj.item);
                     }
                     return false;
                 }
@@ -115,10 +107,10 @@ namespace Fable.FluentUI
 
             public sealed override bool Equals(object obj)
             {
-                var s = obj as IFabricProps;
-                if ((object)s != null)
+                var other = obj as IFabricProps;
+                if (other != null)
                 {
-                    return Equals(s);
+                    return Equals(other);
                 }
                 return false;
             }
