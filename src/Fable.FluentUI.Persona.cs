@@ -320,16 +320,16 @@ namespace Fable.FluentUI{
 			{
 				if (this != null)
 				{
-					IPersonaProps persona_Props;
-					if ((persona_Props = (obj as IPersonaProps)) != null)
+					IPersonaProps other;
+					if ((other = (obj as IPersonaProps)) != null)
 					{
 						int tag = _tag;
-						int tag2 = persona_Props._tag;
+						int tag2 = other._tag;
 						// Comparing tags before the fields is what keeps the casts in
 						// EqualsWithComparer from failing.
 						if (tag == tag2)
 						{
-							return Persona.EqualsWithComparer(this, persona_Props, comp, null);
+							return Persona.EqualsWithComparer(this, other, comp, null);
 						}
 						else
 						{
@@ -397,9 +397,9 @@ namespace Fable.FluentUI{
 			public sealed override bool Equals(object obj)
 			{
 				// Anything that is not an IPersonaProps, null included, is unequal.
-				if (obj is IPersonaProps persona_Props2)
+				if (obj is IPersonaProps other)
 				{
-					return Equals(persona_Props2);
+					return Equals(other);
 				}
 				else
 				{
@@ -1352,8 +1352,7 @@ namespace Fable.FluentUI{
 			{
 				IPersonaProps.Props left = (IPersonaProps.Props)props;
 				IPersonaProps.Props right = (IPersonaProps.Props)other;
-				FSharpList<IHTMLProp> items = left.item;
-				return items.Equals(right.item, comp);
+				return left.item.Equals(right.item, comp);
 			}
 			}
 		}
@@ -1480,17 +1479,16 @@ namespace Fable.FluentUI{
 			{
 				if (x.Tag == 0)
 				{
-					IPersonaProps.Props props4 = (IPersonaProps.Props)x;
+					IPersonaProps.Props props = (IPersonaProps.Props)x;
 					// F# list append copies s, so the cost grows with the number of props gathered
 					// before each Props case.
-					return Operators.op_Append(s, props4.item);
+					return Operators.op_Append(s, props.item);
 				}
 				else
 				{
-					// The cast always succeeds, because the base union implements IHTMLProp. Each
-					// case enters the list as itself and becomes a key and value only in
-					// keyValueList.
-					return FSharpList<IHTMLProp>.Cons((IHTMLProp)x, s);
+					// The base union implements IHTMLProp, so each case enters the list as itself
+					// and becomes a key and value only in keyValueList.
+					return FSharpList<IHTMLProp>.Cons(x, s);
 				}
 			}
 
