@@ -16,8 +16,8 @@ namespace Fable.FluentUI
     public static class Callout
     {
         /// <summary>
-        /// Takes the panel settings and returns a function from child elements to the rendered
-        /// panel.
+        /// Takes the callout settings and returns a function from child elements to the rendered
+        /// callout.
         /// </summary>
         public static FSharpFunc<IEnumerable<React.ReactElement>, React.ReactElement> callout(FSharpList<Callout.ICalloutProps> props)
         {
@@ -29,7 +29,7 @@ namespace Fable.FluentUI
             return Callout.ImportComponent.Instance;
         }
         /// <summary>
-        /// One case per panel setting. Each case is also an IHTMLProp, so it can sit in the same
+        /// One case per callout setting. Each case is also an IHTMLProp, so it can sit in the same
         /// list as ordinary HTML props. Its case name, with the first letter lowered, becomes its
         /// key in the merged object.
         /// </summary>
@@ -490,17 +490,17 @@ namespace Fable.FluentUI
                 // entry are appended to the back, so the result is not in input order. Example:
                 // [GapSpace 4; Props [a; b]; Hidden true] gives [GapSpace 4], then [GapSpace 4; a;
                 // b], then [Hidden true; GapSpace 4; a; b]. An empty input yields an empty list.
-                FSharpList<React.IHTMLProp> fSharpList = ListModule.Fold<Callout.ICalloutProps, FSharpList<React.IHTMLProp>>(Callout.CollectProps.Instance, FSharpList<React.IHTMLProp>.Empty, props);
+                FSharpList<React.IHTMLProp> htmlProps = ListModule.Fold<Callout.ICalloutProps, FSharpList<React.IHTMLProp>>(Callout.CollectProps.Instance, FSharpList<React.IHTMLProp>.Empty, props);
                 // Turns each entry into one key of a plain JavaScript object, named after the case
                 // with its first letter lowered: GapSpace 4 becomes gapSpace: 4 and Hidden true
                 // becomes hidden: true. When two entries give the same key, which one is kept
                 // follows their order in the folded list above, not the order the caller wrote
                 // them in.
-                return JsInterop.keyValueList<React.IHTMLProp>(CaseRules.LowerFirst, fSharpList);
+                return JsInterop.keyValueList<React.IHTMLProp>(CaseRules.LowerFirst, htmlProps);
             }
 
             /// <summary>
-            /// Case 0. Its HTML props are spliced by the merge into the same flat list as the panel
+            /// Case 0. Its HTML props are spliced by the merge into the same flat list as the callout
             /// settings, not placed under a key of their own.
             /// </summary>
             [Serializable(), SpecialName()]
@@ -1620,7 +1620,7 @@ namespace Fable.FluentUI
                 if (x.Tag == 0)
                 {
                     // The cast holds because only the Props constructor passes tag 0.
-                    Callout.ICalloutProps.Props props = (Callout.ICalloutProps.Props)(object)x;
+                    Callout.ICalloutProps.Props props = (Callout.ICalloutProps.Props)x;
                     // Appending copies the accumulated list, so each Props entry costs time in
                     // proportion to what was gathered before it. Its items keep their own order
                     // and go after everything gathered so far, and duplicates among them are not
@@ -1631,7 +1631,7 @@ namespace Fable.FluentUI
                 {
                     // Every other case is itself an IHTMLProp, so the setting goes in as it is and
                     // lands at the front of the list. Its case name later becomes its key.
-                    return (FSharpList<React.IHTMLProp>)FSharpList<React.IHTMLProp>.Cons((React.IHTMLProp)x, s);
+                    return FSharpList<React.IHTMLProp>.Cons(x, s);
                 }
             }
 
@@ -1642,7 +1642,7 @@ namespace Fable.FluentUI
         }
 
         /// <summary>
-        /// Takes the place of the imported panel component when this code runs on .NET.
+        /// Takes the place of the imported callout component when this code runs on .NET.
         /// </summary>
         [Serializable()]
         internal sealed class ImportComponent : FSharpFunc<IEnumerable<React.ReactElement>, React.ReactElement>
@@ -1654,7 +1654,7 @@ namespace Fable.FluentUI
 
             public override React.ReactElement Invoke(IEnumerable<React.ReactElement> children)
             {
-                // Always throws on .NET. The panel can only be rendered from the JavaScript
+                // Always throws on .NET. The callout can only be rendered from the JavaScript
                 // output.
                 throw new Exception("Cannot import React components in .NET");
             }
