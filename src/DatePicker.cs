@@ -73,7 +73,7 @@ namespace Fable.FluentUI {
            /// no keys.
            /// </summary>
            public static object p(FSharpList<IDatePickerProps> props) {
-                var moduleValue = ListModule.Fold(FuncConvert.FromFunc<FSharpList<Fable.React.IHTMLProp>, IDatePickerProps, FSharpList<Fable.React.IHTMLProp>>((FSharpList<Fable.React.IHTMLProp> s, IDatePickerProps x) => {
+                var htmlProps = ListModule.Fold(FuncConvert.FromFunc<FSharpList<Fable.React.IHTMLProp>, IDatePickerProps, FSharpList<Fable.React.IHTMLProp>>((FSharpList<Fable.React.IHTMLProp> s, IDatePickerProps x) => {
                     if (x.IsProps) {
                         var p = (Props)x;
                         // Flattens the nested HTML props into the same object instead of putting
@@ -95,13 +95,13 @@ namespace Fable.FluentUI {
                         // CaseRules.LowerFirst the key is the case class name with its first
                         // letter lowered, and the value is Item. For example, Label "Due" gives
                         // label: "Due", and ShowClosebutton true gives showClosebutton: true.
-                        return FSharpList<Fable.React.IHTMLProp>.Cons((Fable.React.IHTMLProp)x, s);
+                        return FSharpList<Fable.React.IHTMLProp>.Cons(x, s);
                     }
                 }), FSharpList<Fable.React.IHTMLProp>.Empty, props);
 
                 // LowerFirst only lowers the first letter, so the rest of each key keeps the
                 // casing of the case class name.
-                return JsInterop.keyValueList(CaseRules.LowerFirst, moduleValue);
+                return JsInterop.keyValueList(CaseRules.LowerFirst, htmlProps);
            }
 
             /// <summary>

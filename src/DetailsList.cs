@@ -15,8 +15,7 @@ namespace Fable.FluentUI
         public static DetailsList.IColumn<T> Column(string name, string fieldName, FSharpFunc<T, ReactElement> onRender, [OptionalArgument] FSharpOption<bool> isResizable, [OptionalArgument] FSharpOption<int> minWidth, [OptionalArgument] FSharpOption<int> maxWidth)
         {
             FSharpFunc<T, ReactElement> onRender_1 = FSharpFunc<T, ReactElement>.FromConverter(item => onRender.Invoke(item));
-            bool isResizable_1 = OptionModule.DefaultValue(true, isResizable);
-            return new DetailsList.IColumn<T>(fieldName, name, fieldName, OptionModule.DefaultValue(20, minWidth), OptionModule.DefaultValue(200, maxWidth), isResizable_1, onRender_1);
+            return new DetailsList.IColumn<T>(fieldName, name, fieldName, OptionModule.DefaultValue(20, minWidth), OptionModule.DefaultValue(200, maxWidth), OptionModule.DefaultValue(true, isResizable), onRender_1);
         }
     }
 }

@@ -803,9 +803,8 @@ namespace Fable.FluentUI {
       /// </summary>
       public override Microsoft.FSharp.Core.FSharpOption<Stack.IStackProps> Invoke(Stack.IStackProps p) {
         if (p.Tag == 4) {
-          var s = (Stack.IStackProps.Gap)p;
-          var t = s.item;
-          return Microsoft.FSharp.Core.FSharpOption<Stack.IStackProps>.Some(Stack.IStackProps.NewTokens(new StackTokens<int, System.String>(t, "")));
+          var gap = (Stack.IStackProps.Gap)p;
+          return Microsoft.FSharp.Core.FSharpOption<Stack.IStackProps>.Some(Stack.IStackProps.NewTokens(new StackTokens<int, System.String>(gap.item, "")));
         }
         else {
           return Microsoft.FSharp.Core.FSharpOption<Stack.IStackProps>.Some(p);
