@@ -242,7 +242,7 @@ namespace Fable.FluentUI
                 else
                 {
                     // A null receiver equals only null.
-                    return !(obj != null);
+                    return obj == null;
                 }
             }
 
@@ -261,7 +261,7 @@ namespace Fable.FluentUI
                 }
                 else
                 {
-                    return !(obj != null);
+                    return obj == null;
                 }
             }
 
@@ -468,7 +468,7 @@ namespace Fable.FluentUI
                 }
                 else
                 {
-                    return !(obj != null);
+                    return obj == null;
                 }
             }
 
@@ -520,7 +520,7 @@ namespace Fable.FluentUI
                 }
                 else
                 {
-                    return !(obj != null);
+                    return obj == null;
                 }
             }
 

@@ -343,7 +343,7 @@ namespace Fable.FluentUI{
 				}
 				else
 				{
-					return !(obj != null);
+					return obj == null;
 				}
 			}
 
@@ -389,7 +389,7 @@ namespace Fable.FluentUI{
 				}
 				else
 				{
-					return !(obj != null);
+					return obj == null;
 				}
 			}
 

@@ -75,7 +75,7 @@ namespace Fable.FluentUI
                     }
                     return false;
                 }
-                return !(obj != null);
+                return obj == null;
             }
 
             public static object p(FSharpList<IFabricProps> props)
@@ -102,7 +102,7 @@ namespace Fable.FluentUI
                     }
                     return false;
                 }
-                return !(obj != null);
+                return obj == null;
             }
 
             public sealed override bool Equals(object obj)
